@@ -1,0 +1,5 @@
+using System.Web;
+
+public partial class AdhocReporting : System.Web.UI.Page
+{
+}

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using IxdeNia.Registries.Business;
 using System.Globalization;
 using IxdeNia.Registries.BusinessManager;
+using IxdeNia.Registries.BusinessManager.Surveillance;
 
 public partial class AdminAddEditMedications : BasePage
 {

@@ -6,6 +6,7 @@ using System.Data;
 using System;
 using System.Reflection;
 using System.Linq.Expressions;
+using IxdeNia.Registries.BusinessManager.Surveillance;
 
 
 [global::System.Data.Linq.Mapping.DatabaseAttribute(Name="V5_REGISTRY")]

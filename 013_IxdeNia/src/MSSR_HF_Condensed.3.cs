@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq.Expressions;
 using System.ComponentModel;
 
-[global::System.Data.Linq.Mapping.TableAttribute(Name="MSSR.MSSR_HF_Condensed")]
 public partial class MSSR_HF_Condensed : INotifyPropertyChanging, INotifyPropertyChanged
 {
     #region MedExtaviaPastVA

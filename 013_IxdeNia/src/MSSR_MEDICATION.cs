@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using System;
+using IxdeNia.Registries.BusinessManager.Surveillance;
 
 [global::System.Data.Linq.Mapping.TableAttribute(Name="MSSR.MSSR_CURRENT_STATUS")]
 public partial class MSSR_CURRENT_STATUS : INotifyPropertyChanging, INotifyPropertyChanged

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using System;
+using IxdeNia.Registries.BusinessManager.Surveillance;
 
 [global::System.Data.Linq.Mapping.TableAttribute(Name="MSSR.MSSR_PATIENT_MEDICATION")]
 public class MSSR_PATIENT_MEDICATION : INotifyPropertyChanging, INotifyPropertyChanged

@@ -1,5 +1,3 @@
-namespace Exhibit23
-{
     using System.Data.Linq;
     using System.Data.Linq.Mapping;
     using System.Data;
@@ -8,116 +6,6 @@ namespace Exhibit23
 
 	public partial class MSSR_HF_Condensed : INotifyPropertyChanging, INotifyPropertyChanged
 	{
-		
-		private string _MEDREBIFCURRENTNONVA;
-		
-		private string _MEDREBIFCURRENTSTARTED;
-		
-		private string _MEDREBIFCURRENTUSE;
-		
-		private string _MEDREBIFCURRENTVA;
-		
-		private string _MEDREBIFPASTSTARTED;
-		
-		private string _MEDREBIFPASTSTOPPED;
-		
-		private string _MEDREBIFPASTUSE;
-		
-		private string _MEDREBIFRSTOPADVERSESE;
-		
-		private string _MEDREBIFRSTOPMAXDOSE;
-		
-		private string _MEDRITUXIMABCURRENTDOSES_36;
-		
-		private string _MEDRITUXIMABCURRENTDOSES13_24;
-		
-		private string _MEDRITUXIMABCURRENTDOSES25_36;
-		
-		private string _MEDRITUXIMABCURRENTDOSESTAKEN;
-		
-		private string _MEDRITUXIMABCURRENTNONVA;
-		
-		private string _MEDRITUXIMABCURRENTSTARTED;
-		
-		private string _MEDRITUXIMABCURRENTUSE;
-		
-		private string _MEDRITUXIMABCURRENTVA;
-		
-		private string _MEDRITUXIMABPASTDOSESTAKEN;
-		
-		private string _MEDRITUXIMABPASTDOSESTAKEN_36;
-		
-		private string _MEDRITUXIMABPASTDOSESTAKEN13_24;
-		
-		private string _MEDRITUXIMABPASTDOSESTAKEN25_36;
-		
-		private string _MEDRITUXIMABPASTSTARTED;
-		
-		private string _MEDRITUXIMABPASTSTOPPED;
-		
-		private string _MEDRITUXIMABPASTUSE;
-		
-		private string _MEDRITUXIMABRSTOPADVERSESE;
-		
-		private string _MEDMethylpredPOCUNONVA;
-		
-		private string _MEDMethylpredPOCUSCHEDULEOTHER;
-		
-		private string _MEDMethylpredPOCUSTARTED;
-		
-		private string _MEDMethylpredPOCUVA;
-		
-		private string _MEDMethylpredPOCURRENTUSE;
-		
-		private string _MEDMethylpredPOPASTUSE;
-		
-		private string _MEDMethylpredPOPUSCHEDULEOTHER;
-		
-		private string _MEDMethylpredPOPUSTOPPED;
-		
-		private string _MEDDIMETHYLFUMERATECURRENTSTARTED;
-		
-		private string _MEDDIMETHYLFUMERATECURRENTUSE;
-		
-		private string _MEDDIMETHYLFUMERATECURRENTVA;
-		
-		private string _MEDDIMETHYLFUMERATENEVER;
-		
-		private string _MEDDIMETHYLFUMERATEPASTNONVA;
-		
-		private string _MEDDIMETHYLFUMERATEPASTSTARTED;
-		
-		private string _MEDDIMETHYLFUMERATEPASTSTOPPED;
-		
-		private string _MEDDIMETHYLFUMERATEPASTUSE;
-		
-		private string _MEDDIMETHYLFUMERATEPASTVA;
-		
-		private string _MEDDIMETHYLFUMERATERSTOPADVERSESE;
-		
-		private string _MEDDIMETHYLFUMERATERSTOPINEFFECT;
-		
-		private string _MEDDIMETHYLFUMERATERSTOPINTOLERANT;
-		
-		private string _MEDCORTICOSTEROIDSCURRENTMED;
-		
-		private string _MEDCORTICOSTEROIDSCURRENTSTARTED;
-		
-		private string _MEDCORTICOSTEROIDSCURRENTUSE;
-		
-		private string _MEDCORTICOSTEROIDSNEVER;
-		
-		private string _MEDCORTICOSTEROIDSPASTMED;
-		
-		private string _MEDCORTICOSTEROIDSPASTSTARTED;
-		
-		private string _MEDCORTICOSTEROIDSPASTSTOPPED;
-		
-		private string _MEDCORTICOSTEROIDSPASTUSE;
-		
-		private string _MEDCORTICOSTEROIDSRSTOPADVERSESE;
-		
-		private string _MEDCORTICOSTEROIDSRSTOPINEFFECTIVE;
 		
 		#region Extensibility Method Definitions
 
@@ -1338,5 +1226,4 @@ namespace Exhibit23
 		}
 
     }
-}
 #pragma warning restore 1591

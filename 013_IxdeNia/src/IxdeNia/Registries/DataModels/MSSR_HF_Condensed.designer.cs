@@ -1,4 +1,3 @@
-namespace IxdeNia.Registries.DataModels {
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
 	using System.Data;
@@ -961,5 +960,4 @@ namespace IxdeNia.Registries.DataModels {
 			}
 		}
 	}
-}
 #pragma warning restore 1591

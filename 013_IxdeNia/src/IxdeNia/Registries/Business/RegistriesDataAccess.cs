@@ -9,7 +9,7 @@ namespace IxdeNia.Registries.Business
     /// LINQ to SQL context of the registry database: registries, institutions, users and their roles,
     /// application status and configuration.
     /// </summary>
-    public class RegistriesDataAccess : DataContext
+    public partial class RegistriesDataAccess : DataContext
     {
         private static readonly MappingSource mappingSource = new AttributeMappingSource();
 

@@ -16,7 +16,8 @@ stop
 scripts/db.sh
 scripts/start-sqlserver-standin.sh
 site="$root/out/site"
-sed -i "s/Data Source=127.0.0.1,[0-9]*;/Data Source=127.0.0.1,$SQLSERVER_STANDIN_PORT;/" "$site/Web.config"
+sed -i -e "s/Data Source=127.0.0.1,[0-9]*;/Data Source=127.0.0.1,$SQLSERVER_STANDIN_PORT;/" \
+  -e "s#key=\"LogsPath\" value=\"[^\"]*\"#key=\"LogsPath\" value=\"$site/logs\"#" "$site/Web.config"
 mkdir -p "$site/logs"
 MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:$FASTCGI_PORT \
   /logfile="$root/.run/fastcgi.log" /printlog=true > "$root/.run/fastcgi.out" 2>&1 &

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ExportAssessmentToExcel.aspx.cs"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ExportAssessmentToExcel.aspx.cs"
     Inherits="Export_ExportAssessmentToExcel" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">

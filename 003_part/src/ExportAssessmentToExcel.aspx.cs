@@ -41,9 +41,9 @@ public partial class Export_ExportAssessmentToExcel : System.Web.UI.Page
             Response.ContentType = "application/vnd.ms-excel";
             DataSet dsMS = new DataSet();
             dsMS = IxdeNia.Registries.Business.RegistryReportsClient.BL_MSReport_GetGridDetails(Convert.ToString(Request.QueryString["startDate"]),
-                                                                    Convert.ToString(Request.QueryString["endDate"]), Convert.ToString(Request.QueryString["facilities"]),
-                                                                    Convert.ToString(Request.QueryString["diseases"]), Convert.ToInt32(Request.QueryString["page"]), 0,
-                                                                    Request.QueryString["strTextSortExpression"], Convert.ToString(Request.QueryString["orderBy"]),
+                                                                    Convert.ToString(Request.QueryString["endDate"]), Convert.ToString(Request.QueryString["p3"]),
+                                                                    Convert.ToString(Request.QueryString["p4"]), Convert.ToInt32(Request.QueryString["page"]), 0,
+                                                                    Request.QueryString["p8"], Convert.ToString(Request.QueryString["p9"]),
                                                                     intBatchSize, 0, "View_MS_Assessment",0);
 
             grdMSAssessments.DataSource = dsMS;

@@ -12,7 +12,6 @@ using System.Data.SqlClient;
 using System.IO;
 using IxdeNia.Registries.BusinessManager;
 using IxdeNia.Registries.Business;
-using IxdeNia.Utilities;
 
 public partial class FeeInpatient : BasePage
 {

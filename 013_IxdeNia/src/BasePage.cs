@@ -481,6 +481,9 @@ public abstract class BasePage : System.Web.UI.Page
                 case "statusId":
                     result = Helpers.isInteger(Request.QueryString[key]);
                     break;
+                case "year":
+                    result = Helpers.isInteger(Request.QueryString[key]);
+                    break;
                 case "searchText":
                     result = Helpers.isString(Request.QueryString[key]);
                     break;

@@ -1,0 +1,29 @@
+// Control fields of ~/FeePharmacy.aspx (FeePharmacy.aspx beside this file).
+public partial class FeePharmacy
+{
+    protected global::System.Web.UI.WebControls.HiddenField HiddenFieldCurrentPageNumber;
+    protected global::System.Web.UI.WebControls.HiddenField HiddenFieldPageCount;
+    protected global::System.Web.UI.WebControls.HiddenField HiddenFieldTotalRecords;
+    protected global::System.Web.UI.WebControls.HiddenField HiddenFieldSortExpression;
+    protected global::System.Web.UI.WebControls.HiddenField HiddenFieldSortDirection;
+    protected global::System.Web.UI.WebControls.Button lnkBtnToggleFilters;
+    protected global::System.Web.UI.WebControls.Panel pnlFilterArea;
+    protected global::System.Web.UI.WebControls.TextBox txtPatientName;
+    protected global::System.Web.UI.WebControls.TextBox txtPatientICN;
+    protected global::System.Web.UI.WebControls.TextBox calPrescriptionFilledDateFrom;
+    protected global::System.Web.UI.WebControls.TextBox calPrescriptionFilledDateTo;
+    protected global::System.Web.UI.WebControls.TextBox txtDrugClassification;
+    protected global::System.Web.UI.WebControls.Button btnGo;
+    protected global::System.Web.UI.WebControls.Button btnClear;
+    protected global::System.Web.UI.WebControls.GridView grdMSPharmacy;
+    protected global::System.Web.UI.WebControls.Panel pnlPagingControls;
+    protected global::System.Web.UI.WebControls.Button btnFirstPage;
+    protected global::System.Web.UI.WebControls.Button btnPrevPage;
+    protected global::System.Web.UI.WebControls.Button btnNextPage;
+    protected global::System.Web.UI.WebControls.Button btnLastPage;
+    protected global::System.Web.UI.WebControls.Label lblPageStatus;
+    protected global::System.Web.UI.WebControls.DropDownList ddlPageSize;
+    protected global::System.Web.UI.WebControls.ImageButton imgBtnExportToExcel;
+    protected global::System.Web.UI.WebControls.Panel pnlRecordCount;
+    protected global::System.Web.UI.WebControls.Label lblRecordCount;
+}

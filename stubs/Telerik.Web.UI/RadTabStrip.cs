@@ -85,6 +85,7 @@ namespace Telerik.Web.UI
     }
 
     /// <summary>Holds RadPageViews; all of them are shown.</summary>
+    [ParseChildren(false), PersistChildren(true)]
     public class RadMultiPage : WebControl
     {
         public int SelectedIndex

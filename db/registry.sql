@@ -1,5 +1,5 @@
 -- Registry database tables of the business layer (IxdeNia.Registries.Business), exact-case names.
-CREATE SCHEMA IF NOT EXISTS "dbo";
+
 
 CREATE TABLE "dbo"."STD_REGISTRY" ("ID" integer PRIMARY KEY, "CODE" varchar(50) NOT NULL, "NAME" varchar(200));
 CREATE TABLE "dbo"."STD_INSTITUTION" ("ID" integer PRIMARY KEY, "STATIONNUMBER" varchar(10), "VISTANAME" varchar(200),

@@ -1,4 +1,4 @@
-<%@ Page Title="MSSR: Custom Reporting" Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true" CodeFile="AdhocReporting.aspx.cs" Inherits="AdhocReporting" %>
+<%@ Page Title="MSSR: Custom Reporting" Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true" Inherits="AdhocReporting" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" Runat="Server">
 </asp:Content>

@@ -16,6 +16,9 @@ public partial class DefaultReporting : BasePage
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        Session["RegistryName"] = "MS";
+        PatientListPage.SessionPatientList = null;
+
         populateReportCharts();
     }
 
@@ -80,7 +83,7 @@ public partial class DefaultReporting : BasePage
 
         using (MSSRDataClassesDataContext ctx = new MSSRDataClassesDataContext())
         {
-            var data = ctx.MSSRE_PHARMACY_RPTs.Select(stn => new {Years = stn.Years, TotalCost = (int?) stn.TotCost});
+            var data = ctx.MSSRE_PHARMACY_RPTs.Select(stn => new {Key = stn.Years, Count = (int?) stn.TotCost});
             cht_PharmacyAverageCostByYear.DataSource = data;
             cht_PharmacyAverageCostByYear.DataBind();
         }
@@ -266,8 +269,8 @@ public partial class DefaultReporting : BasePage
             .GroupBy(stn => stn.PreviousEdmusScore)
             .Select(g => new
             {
-                PreviousEdmusScore = g.Key,
-                Cnt = g.Count()
+                Key = g.Key,
+                Count = g.Count()
             });
 
         chtEDMUSScore.DataSource = dataRes;
@@ -392,7 +395,18 @@ public partial class DefaultReporting : BasePage
 
     protected void chPats_DataBound(object sender, EventArgs e)
     {
+        var thisAxis = chPatsBySta3n.PlotArea.XAxis;
 
+        string barWidth;
+        int barCount = chPatsBySta3n.PlotArea.Series.Count;
+        if (barCount > 15) { barWidth = "5"; }
+        else if (barCount > 10) { barWidth = "10"; }
+        else { barWidth = "15"; }
+
+        thisAxis.LabelsAppearance.RotationAngle = 90;
+        thisAxis.TitleAppearance.RotationAngle = 90;
+        String js = "document.getElementById('" + chPatsBySta3n.ClientID + "').getElementsByTagName('rect')[0].setAttribute('width', " + barWidth + ");";
+        Page.ClientScript.RegisterClientScriptBlock(GetType(), "BarWidth", js, true);
     }
 
     protected void chtMeds_ItemDataBound(object sender, ChartItemDataBoundEventArgs e)

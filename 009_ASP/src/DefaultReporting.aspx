@@ -1,5 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true" CodeFile="DefaultReporting.aspx.cs" Inherits="DefaultReporting" Title="MSSR: Reporting" %>
-<%@ Import Namespace="IxdeNia.Utilities" %>
+<%@ Page Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true" Inherits="DefaultReporting" Title="MSSR: Reporting" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" Runat="Server">
 </asp:Content>

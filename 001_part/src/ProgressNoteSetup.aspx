@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master"
-    AutoEventWireup="true" CodeFile="ProgressNoteSetup.aspx.cs" Inherits="MSSR_Instruments_ProgressNoteSetup"
+    AutoEventWireup="true" CodeBehind="MSSR_Instruments_ProgressNoteSetup.aspx.cs" Inherits="MSSR_Instruments_ProgressNoteSetup"
     Title="MSSR: Progress Note Setup" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">

@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master" AutoEventWireup="true"
-    CodeFile="StationDivisionAuthorization.aspx.cs" Inherits="MSSR_Instruments_StationDivisionAuthorization" %>
+    CodeBehind="StationDivisionAuthorization.aspx.cs" Inherits="MSSR_Instruments_StationDivisionAuthorization" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="server">
     <script type="text/javascript" language="javascript">

@@ -11,16 +11,12 @@ using System.Collections.Specialized;
 using System.Security.Cryptography;
 using System.Text;
 using IxdeNia.Registries.BusinessManager.MSSR;
-using IxdeNia.Registries.Business.DAO.MSBase;
-using IxdeNia.Registries.Business.Security;
-using IxdeNia.Registries.BusinessManager.BaseBO;
+using static IxdeNia.Registries.BusinessManager.BaseBO;
 using System.ServiceModel;
-using ExceptionHandler;
 using IxdeNia.Registries.Business.Utilities;
 using System.Security.Permissions;
 using System.Security.Principal;
 using BitFactory.Logging;
-using IxdeNia.Registries.Business.Security.Providers;
 
 /// <summary>
 /// Summary description for ms_syndrome_class_base_page

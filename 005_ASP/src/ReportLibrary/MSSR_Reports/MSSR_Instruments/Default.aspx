@@ -1,4 +1,4 @@
-<%@ Page Title="MSSR Instruments" Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master" AutoEventWireup="true" CodeFile="Default.aspx.cs" Inherits="MSSR_Instruments_Default" %>
+<%@ Page Title="MSSR Instruments" Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master" AutoEventWireup="true" CodeBehind="Default.aspx.cs" Inherits="MSSR_Instruments_Default" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="server">
 </asp:Content>

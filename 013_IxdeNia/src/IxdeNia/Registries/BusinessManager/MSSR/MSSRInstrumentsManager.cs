@@ -3,6 +3,7 @@ using System.Web;
 using IxdeNia.Registries.BusinessManager.MDWS;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Dynamic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.Linq;

@@ -168,7 +168,7 @@ public partial class MSSR_Instruments_StationDivisionAuthorization : System.Web.
                                 stationList.Add(resultList[i]);
                                 Response.Cookies.Add(new HttpCookie("VistaLocation" + i.ToString(), resultList[i]));
                             }
-                            StationBox.DataSource = stationList;
+                            StationBox.DataSource = stationList.Select(s => new { Code = s, Description = s });
                             StationBox.DataBind();
 
                             enableStationSelection(true);
@@ -205,6 +205,8 @@ public partial class MSSR_Instruments_StationDivisionAuthorization : System.Web.
             }
             else if (Request.QueryString[ActionQueryField] == RequestStationAction)
             {
+                StationBox.DataSource = divisionMapping.Stations;
+                StationBox.DataBind();
                 enableStationSelection(true);
             }
             else
@@ -226,7 +228,7 @@ public partial class MSSR_Instruments_StationDivisionAuthorization : System.Web.
     protected void SubmitButton_Click(Object sender, EventArgs e)
     {
         station = StationBox.SelectedValue;
-        Response.Redirect(RedirectPage("Force Division Selection " + station, divisionTableAbbreviation));
+        Response.Redirect(RedirectPage(station, divisionTableAbbreviation));
 
     }
 
@@ -276,7 +278,7 @@ public partial class MSSR_Instruments_StationDivisionAuthorization : System.Web.
 
     private static String RedirectPage(string divisionTable, string actionCode)
     {
-        String page = "StationDivisionAuthorization.aspx?" + ActionQueryField + "=" + actionCode + "&" + DivisionTable.StationNumberField + "=" + HttpContext.Current.Request.QueryString[DivisionTable.StationNumberField];
+        String page = "StationDivisionAuthorization.aspx?" + ActionQueryField + "=" + actionCode + "&" + DivisionTable.StationNumberField + "=" + divisionTable;
 
         return page;
     }

@@ -1360,7 +1360,6 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                 TBIInstrumentVIAsrv.queryBean call = new TBIInstrumentVIAsrv.queryBean();
                 TBIInstrumentVIAsrv.provider provider = new TBIInstrumentVIAsrv.provider();
                 
-                target = MssrServiceTo.PatientName;
                 if (!string.IsNullOrEmpty(StationDivision))
                 {
                     MssrServiceTo.StationNumber = StationDivision;

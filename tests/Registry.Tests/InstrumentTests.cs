@@ -276,7 +276,7 @@ sealed class Browser
     /// <summary>The form's field name of a control (its UniqueID), found by its ID.</summary>
     string Name(string id)
     {
-        var match = Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")\"");
+        var match = Regex.Match(Html, "name=\"((?:[^\"]*\\$)?" + Regex.Escape(id) + ")\"");
         Assert.True(match.Success, "no field " + id + " on " + Url);
         return match.Groups[1].Value;
     }
@@ -341,7 +341,7 @@ sealed class Browser
         }
         if (button != null)
         {
-            var tag = Regex.Match(Html, "<input[^>]*name=\"[^\"]*\\$" + Regex.Escape(button) + "\"[^>]*>").Value;
+            var tag = Regex.Match(Html, "<input[^>]*name=\"(?:[^\"]*\\$)?" + Regex.Escape(button) + "\"[^>]*>").Value;
             fields[Attr(tag, "name")] = Attr(tag, "value");
         }
         var form = Regex.Match(Html, "<form\\b[^>]*>").Value;

@@ -1599,3 +1599,7 @@ BEGIN
     USING $1, $2, $3, $4, $5;
 END
 $fn$;
+
+-- TinyInt columns (byte in the LINQ classes): the SQL Server stand-in sends them as tinyint.
+COMMENT ON COLUMN "MSSRE"."MSSRE_DSS_LAB"."visn" IS 'tinyint';
+COMMENT ON COLUMN "MSSRE"."MSSRE_DSS_LAR"."visn" IS 'tinyint';

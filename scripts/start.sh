@@ -52,6 +52,7 @@ CONF
 nginx -c "$root/.run/nginx.conf"
 # The first request compiles and starts the application.
 for i in $(seq 1 120); do
-  curl -s -o /dev/null "http://127.0.0.1:$WEB_PORT/SystemCheck.aspx" && break; sleep 1
+  code=$(curl -s -o /dev/null -w '%{http_code}' "http://127.0.0.1:$WEB_PORT/SystemCheck.aspx" || true)
+  [ "$code" = 200 ] && break; sleep 1
 done
 echo "Registry running at http://127.0.0.1:$WEB_PORT/ (sign in with HTTP Basic credentials; scripts/start.sh stop ends it)"

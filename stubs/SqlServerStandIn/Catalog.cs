@@ -17,11 +17,13 @@ sealed class Catalog
     public readonly Dictionary<string, string> Names = new();
     /// <summary>lower case → exact name, for names that may stand before '(' (functions, tables, views).</summary>
     public readonly Dictionary<string, string> CallNames = new();
-    /// <summary>lower column name → "int", "bigint", "bool", "text", "other" or "mixed" over all tables.</summary>
+    /// <summary>lower column name → "int", "bigint", "bool", "float", "text", "other" or "mixed" over all tables.</summary>
     public readonly Dictionary<string, string> ColKind = new();
     /// <summary>"schema.table" (lower) → identity / serial column.</summary>
     public readonly Dictionary<string, string> Identity = new();
     public readonly Dictionary<string, List<FuncInfo>> Funcs = new();
+    /// <summary>lower names of smallint columns commented 'tinyint' (SQL Server tinyint, read as byte by LINQ to SQL).</summary>
+    public readonly HashSet<string> TinyInt = new();
 
     static Catalog current = new();
     static DateTime loadedAt = DateTime.MinValue;
@@ -50,7 +52,8 @@ sealed class Catalog
             while (r.Read()) c.Add(r.GetString(0), false);
         using (var cmd = new NpgsqlCommand(
             "SELECT n.nspname, cl.relname, a.attname, format_type(a.atttypid, a.atttypmod), " +
-            "(a.attidentity <> '' OR coalesce(pg_get_expr(d.adbin, d.adrelid), '') LIKE 'nextval(%') " +
+            "(a.attidentity <> '' OR coalesce(pg_get_expr(d.adbin, d.adrelid), '') LIKE 'nextval(%'), " +
+            "coalesce(col_description(cl.oid, a.attnum), '') ILIKE '%tinyint%' " +
             "FROM pg_class cl JOIN pg_namespace n ON n.oid = cl.relnamespace " +
             "LEFT JOIN pg_attribute a ON a.attrelid = cl.oid AND a.attnum > 0 AND NOT a.attisdropped " +
             "LEFT JOIN pg_attrdef d ON d.adrelid = cl.oid AND d.adnum = a.attnum " +
@@ -65,6 +68,7 @@ sealed class Catalog
                 c.Add(col, false);
                 string lc = col.ToLowerInvariant();
                 c.ColKind[lc] = c.ColKind.TryGetValue(lc, out var k) && k != kind ? "mixed" : kind;
+                if (r.GetBoolean(5) && r.GetString(3) == "smallint") c.TinyInt.Add(lc);
                 if (!r.IsDBNull(4) && r.GetBoolean(4)) c.Identity.TryAdd((schema + "." + table).ToLowerInvariant(), col);
             }
         using (var cmd = new NpgsqlCommand(
@@ -105,6 +109,7 @@ sealed class Catalog
         if (t is "integer" or "smallint") return "int";
         if (t == "bigint") return "bigint";
         if (t == "boolean") return "bool";
+        if (t is "double precision" or "real") return "float";
         if (t == "text" || t.StartsWith("character")) return "text";
         return "other";
     }

@@ -132,9 +132,12 @@ sealed class Rewriter
     static readonly HashSet<string> StrFuncs = new("ltrim rtrim trim upper lower substring left right replace char nchar concat reverse stuff replicate space str datename format quotename".Split(' '));
     static readonly HashSet<string> StrTypes = new("char nchar varchar nvarchar text ntext sysname".Split(' '));
 
+    readonly HashSet<int> boolLits = new();
+
     public Rewriter(List<Tok> toks, Ctx c)
     {
         T = toks; ctx = c; cat = c.Cat;
+        FindInsertBoolLiterals();
         // bare aliases after AS keep their case (T-SQL is case-insensitive, PostgreSQL folds), except in CAST(x AS type)
         var stack = new Stack<bool>();
         for (int k = 0; k < T.Count; k++)
@@ -143,6 +146,23 @@ sealed class Rewriter
             else if (T[k].K == TK.RP && stack.Count > 0) stack.Pop();
             else if (T[k].Is("as") && k + 1 < T.Count && T[k + 1].K == TK.Word && !Keywords.Contains(T[k + 1].L) && !(stack.Count > 0 && stack.Peek()))
                 aliases.TryAdd(T[k + 1].L, T[k + 1].V);
+        }
+    }
+
+    /// <summary>INSERT INTO t (a, b) VALUES (1, 0): 0/1 given for a boolean column.</summary>
+    void FindInsertBoolLiterals()
+    {
+        if (T.Count == 0 || !T[0].Is("insert")) return;
+        int lp = T.FindIndex(t => t.K == TK.LP), v = T.FindIndex(t => t.Is("values"));
+        if (lp < 0 || v < lp) return;
+        var cols = Args(lp + 1, Match(lp)).Select(a => T[a.t - 1].V).ToList();
+        for (int k = v + 1; k < T.Count && T[k].K == TK.LP; k++)
+        {
+            int m = Match(k); var vals = Args(k + 1, m);
+            for (int i = 0; i < vals.Count && i < cols.Count; i++)
+                if (vals[i].t - vals[i].f == 1 && T[vals[i].f].V is "0" or "1" && cat.Kind(cols[i]) == "bool") boolLits.Add(vals[i].f);
+            k = m + 1;
+            if (k >= T.Count || T[k].K != TK.Comma) break;
         }
     }
 
@@ -310,7 +330,7 @@ sealed class Rewriter
         if (v.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) return "'\\x" + v[2..] + "'::bytea";
         if (v is "0" or "1")
         {
-            bool boolCtx = (k >= 2 && T[k - 1].K == TK.Op && T[k - 1].V is "=" or "<>" or "!=" && T[k - 2].K is TK.Word or TK.QIdent && cat.Kind(T[k - 2].V) == "bool")
+            bool boolCtx = boolLits.Contains(k) || (k >= 2 && T[k - 1].K == TK.Op && T[k - 1].V is "=" or "<>" or "!=" && T[k - 2].K is TK.Word or TK.QIdent && cat.Kind(T[k - 2].V) == "bool")
                 || (k + 2 < T.Count && T[k + 1].K == TK.Op && T[k + 1].V is "=" or "<>" or "!=" && LastOfChain(k + 2) is int c && cat.Kind(T[c].V) == "bool");
             if (boolCtx) return v == "1" ? "TRUE" : "FALSE";
         }
@@ -487,7 +507,10 @@ sealed class Rewriter
         {
             case "isnull": r = "COALESCE(" + All() + ")"; break;
             case "len": r = "LENGTH(" + A(0) + ")"; break;
-            case "datalength": r = "OCTET_LENGTH(" + A(0) + ")"; break;
+            case "datalength":
+                r = a[0].t - a[0].f == 1 && T[a[0].f].K == TK.Var && ctx.Params.TryGetValue(T[a[0].f].V, out var dp) && dp.TdsType is SqlServerStandIn.T.NVARCHAR or 0xEF or 0x63
+                    ? "(LENGTH(" + A(0) + ") * 2)" : "OCTET_LENGTH(" + A(0) + ")";
+                break;
             case "getdate": case "sysdatetime": r = "LOCALTIMESTAMP"; break;
             case "getutcdate": case "sysutcdatetime": r = "(now() AT TIME ZONE 'UTC')"; break;
             case "newid": r = "gen_random_uuid()"; break;
@@ -570,7 +593,15 @@ sealed class Rewriter
                     break;
                 }
             case "iif": r = "(CASE WHEN " + A(0) + " THEN " + A(1) + " ELSE " + A(2) + " END)"; break;
-            case "round": r = a.Count >= 2 ? "ROUND(CAST(" + A(0) + " AS numeric), " + A(1) + ")" : "ROUND(" + A(0) + ")"; break;
+            case "round":
+                {
+                    // round(double, int) does not exist in PostgreSQL; T-SQL keeps the argument's type
+                    bool flt = (LastOfChain(a[0].f) is int c && c == a[0].t - 1 && cat.Kind(T[c].V) == "float")
+                        || (a[0].t - a[0].f == 1 && T[a[0].f].K == TK.Var && ctx.Params.TryGetValue(T[a[0].f].V, out var rp) && rp.Kind is "float8" or "float4");
+                    r = a.Count < 2 ? "ROUND(" + A(0) + ")" : "ROUND(CAST(" + A(0) + " AS numeric), " + A(1) + ")";
+                    if (flt) r = "CAST(" + r + " AS double precision)";
+                    break;
+                }
             case "log": r = a.Count >= 2 ? "LOG(" + A(1) + ", " + A(0) + ")" : "LN(" + A(0) + ")"; break;
             case "log10": r = "LOG(" + A(0) + ")"; break;
             case "space": r = "REPEAT(' ', " + A(0) + ")"; break;

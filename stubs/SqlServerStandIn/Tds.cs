@@ -258,7 +258,7 @@ static class T
 sealed class Param
 {
     public string Name; public bool ByRef; public byte TdsType; public string Kind = "text";
-    public int Len; public int Prec, Scale; public object Value; public string DeclType;
+    public int Len; public int Prec, Scale; public object Value;
     public bool IsString => Kind == "text";
 }
 

@@ -27,7 +27,7 @@ public static class Site
     /// <summary>A client signed in as DOMAIN\user (HTTP Basic, as the sign-in stand-in takes it), or anonymous.</summary>
     public static HttpClient Client(string user = null)
     {
-        var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = true, UseCookies = true, CookieContainer = new CookieContainer() })
+        var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false, UseCookies = true, CookieContainer = new CookieContainer() })
         { BaseAddress = new Uri(BaseUrl), Timeout = TimeSpan.FromMinutes(3) };
         if (user != null)
             client.DefaultRequestHeaders.Authorization =
@@ -62,9 +62,19 @@ public static class Site
                  "SELECT \"USER_ID\", @r, @i FROM \"dbo\".\"USERS\" WHERE \"USERNAME\" = @u", ("u", userName), ("r", role), ("i", institution));
     }
 
+    /// <summary>GET, following redirects with the same credentials (HttpClient would drop them).</summary>
     public static async Task<(HttpStatusCode status, string body, Uri url)> Get(HttpClient client, string path)
     {
-        using var response = await client.GetAsync(path);
-        return (response.StatusCode, await response.Content.ReadAsStringAsync(), response.RequestMessage.RequestUri);
+        var url = new Uri(client.BaseAddress, path);
+        for (var hops = 0; ; hops++)
+        {
+            using var response = await client.GetAsync(url);
+            if (hops < 10 && (int)response.StatusCode is >= 300 and < 400 && response.Headers.Location != null)
+            {
+                url = new Uri(url, response.Headers.Location);
+                continue;
+            }
+            return (response.StatusCode, await response.Content.ReadAsStringAsync(), url);
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Web;
 using IxdeNia.Registries.BusinessManager.MDWS;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Dynamic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.Linq;
@@ -1359,7 +1360,6 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                 TBIInstrumentVIAsrv.queryBean call = new TBIInstrumentVIAsrv.queryBean();
                 TBIInstrumentVIAsrv.provider provider = new TBIInstrumentVIAsrv.provider();
                 
-                target = MssrServiceTo.PatientName;
                 if (!string.IsNullOrEmpty(StationDivision))
                 {
                     MssrServiceTo.StationNumber = StationDivision;

@@ -1,4 +1,4 @@
-<%@ Page Title="MSSR: Role Administration" Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true" CodeFile="AdminEditUsersRoles.aspx.cs" Inherits="AdminEditUsersRoles" MaintainScrollPositionOnPostBack="true" %>
+<%@ Page Title="MSSR: Role Administration" Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true" Inherits="AdminEditUsersRoles" MaintainScrollPositionOnPostBack="true" %>
 
 <%@ Register Src="~/controls/ErrorList.ascx" TagName="ErrorList" TagPrefix="uc1" %>
 

@@ -42,7 +42,7 @@ namespace IxdeNia.Registries.Business
     }
 
     [Table(Name = "dbo.STD_INSTITUTION")]
-    public class STD_INSTITUTION
+    public partial class STD_INSTITUTION
     {
         /// <summary>The national (top) level institution, for roles that are not limited to stations.</summary>
         public static int TopInstitutionId = 1;

@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 /// Lists the registry's users (search, sort, page, remove); its page is the compiled class
 /// ASP.adminlistusers_aspx, whose ObjectDataSource calls UsersManager.
 /// </summary>
-public partial class AdminListUsers : BasePage
+public partial class AdminListUsers : BasePage, System.Web.SessionState.IRequiresSessionState
 {
     public override string TopMenuName()
     {

@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Web.UI.WebControls.Expressions;
 using System.Web.Script.Serialization;
 
 public partial class Error : System.Web.UI.Page

@@ -9,7 +9,7 @@ using System.Globalization;
 using IxdeNia.Registries.BusinessManager;
 using IxdeNia.Registries.BusinessManager.Surveillance;
 
-public partial class AdminAddEditMedications : BasePage
+public partial class AdminAddEditMedications : BasePage, System.Web.SessionState.IRequiresSessionState
 {
     protected enum Status
     {

@@ -8,7 +8,7 @@ using IxdeNia.Registries.Business;
 /// Adds a user account to the registry (search the NT username first) or edits one (?id=USER_ID); its page is
 /// the compiled class ASP.admineditusers_aspx.
 /// </summary>
-public partial class AdminEditUsers : BasePage
+public partial class AdminEditUsers : BasePage, System.Web.SessionState.IRequiresSessionState
 {
     public override string MenuItemName()
     {

@@ -1,6 +1,6 @@
 <%@ Page Title="MSSR: Role Administration" Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true" Inherits="AdminEditUsersRoles" MaintainScrollPositionOnPostBack="true" %>
 
-<%@ Register Src="~/controls/ErrorList.ascx" TagName="ErrorList" TagPrefix="uc1" %>
+<%@ Register Namespace="ASP" Assembly="Registry" TagPrefix="uc1" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="server">
 </asp:Content>
@@ -94,7 +94,7 @@
     </script>
 
     <asp:Panel ID="PanelObjectContent" runat="server">
-            <br /><uc1:ErrorList ID="ErrorList1" runat="server" />
+            <br /><uc1:controls_errorlist_ascx ID="ErrorList1" runat="server" />
         <asp:Panel ID="PanelListUserRoles" runat="server" GroupingText="User / Roles&nbsp;&nbsp;" Width="95%">
                 <div class = "excludeSaveWarnings">
                 <br />

@@ -39,6 +39,13 @@ public partial class AdminAddEditMedications : BasePage, System.Web.SessionState
 
     public int MedIdtoUpdate { get; set; }
 
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        // Mono's LinqDataSource returns every row and no total row count: a paged grid over it stores a negative
+        // row count and fails on the next postback, so the grid shows all medications on one page.
+        gvMedications.AllowPaging = false;
+    }
+
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!IsPostBack)

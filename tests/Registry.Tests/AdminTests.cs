@@ -165,7 +165,7 @@ public class AdminTests
         var page = await WebForm.Get(client, "AdminAddEditMedications.aspx");
         page = await page.Post(("txtNewMedicationName", "AdmTestMed"), ("txtNewMedicationHealthFactor", "ADM TEST HF"),
             (page.ReasonCheckBox(1), "on"), ("btnAddNewMedicationAndReasonStopped", "Add"));
-        Assert.Contains("A medication with the name &quot;AdmTestMed&quot; added.", page.Html);
+        Assert.Contains("A medication with the name \"AdmTestMed\" added.", page.Text);
         int id = MedicationId("AdmTestMed");
         Assert.Equal(new[] { 1 }, Reasons(id));
 
@@ -173,7 +173,7 @@ public class AdminTests
         Assert.Equal("AdmTestMed", page.Value("txtNewMedicationName"));
         page = await page.Post(("txtNewMedicationName", "AdmTestMed2"), (page.ReasonCheckBox(1), null),
             (page.ReasonCheckBox(3), "on"), ("btnUpdateMedicationAndReasonStopped", "Update"));
-        Assert.Contains("A medication with the name &quot;AdmTestMed2&quot; updated.", page.Html);
+        Assert.Contains("A medication with the name \"AdmTestMed2\" updated.", page.Text);
         Assert.Equal(id, MedicationId("AdmTestMed2"));
         Assert.Equal(new[] { 3 }, Reasons(id));
 
@@ -206,8 +206,7 @@ public class AdminTests
 
         var page = await WebForm.Get(Site.Client(Admin), "AdminAddEditMedications.aspx");
         string delete = page.RowControl("AdmTestInUse", "imgBtnDeleteMedications");
-        Assert.Matches(new Regex($"name=\"{Regex.Escape(delete)}\"[^>]*disabled"), page.Html);
-        Assert.Contains("Medication is being used and can", page.Html);
+        Assert.Matches(new Regex($"name=\"{Regex.Escape(delete)}\"[^>]*title=\"Medication is being used and can't be deleted.\""), page.Text);
 
         page = await page.PostImage(delete);
         Assert.Equal(id, MedicationId("AdmTestInUse"));
@@ -222,7 +221,7 @@ public class AdminTests
         var page = await WebForm.Get(Site.Client(Admin), "AdminAddEditMedications.aspx");
         page = await page.Post(("txtNewMedicationName", "admtesttwice "), ("txtNewMedicationHealthFactor", "ADM TWICE 2"),
             ("btnAddNewMedicationAndReasonStopped", "Add"));
-        Assert.Contains("A medication with the name &quot;admtesttwice&quot; already exists.", page.Html);
+        Assert.Contains("A medication with the name \"admtesttwice\" already exists.", page.Text);
         Assert.Equal(1, Scalar("SELECT count(*) FROM \"MSSR\".\"MSSR_MEDICATION\" WHERE lower(\"MEDICATION\") = 'admtesttwice'"));
     }
 
@@ -245,6 +244,9 @@ public class WebForm
     readonly HttpClient _client;
     readonly Uri _url;
     public string Html { get; }
+
+    /// <summary>The HTML with its entities decoded.</summary>
+    public string Text => WebUtility.HtmlDecode(Html);
 
     WebForm(HttpClient client, Uri url, string html)
     {

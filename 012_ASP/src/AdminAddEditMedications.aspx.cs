@@ -9,7 +9,7 @@ using System.Globalization;
 using IxdeNia.Registries.BusinessManager;
 using IxdeNia.Registries.BusinessManager.Surveillance;
 
-public partial class AdminAddEditMedications : BasePage
+public partial class AdminAddEditMedications : BasePage, System.Web.SessionState.IRequiresSessionState
 {
     protected enum Status
     {
@@ -38,6 +38,13 @@ public partial class AdminAddEditMedications : BasePage
     }
 
     public int MedIdtoUpdate { get; set; }
+
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        // Mono's LinqDataSource returns every row and no total row count: a paged grid over it stores a negative
+        // row count and fails on the next postback, so the grid shows all medications on one page.
+        gvMedications.AllowPaging = false;
+    }
 
     protected void Page_Load(object sender, EventArgs e)
     {

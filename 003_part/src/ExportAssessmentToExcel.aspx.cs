@@ -55,7 +55,7 @@ public partial class Export_ExportAssessmentToExcel : System.Web.UI.Page
             Response.Flush();
             Response.End();
         }
-        catch (Exception ex)
+        catch (Exception ex) when (!(ex is System.Threading.ThreadAbortException))
         {
             Response.Write(ex.ToString());
         }

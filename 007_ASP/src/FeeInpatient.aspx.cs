@@ -13,7 +13,7 @@ using System.IO;
 using IxdeNia.Registries.BusinessManager;
 using IxdeNia.Registries.Business;
 
-public partial class FeeInpatient : BasePage
+public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresSessionState
 {
     private bool foundRequestVar;
     private int Sta3n;

@@ -12,7 +12,7 @@ using System.Linq.Dynamic;
 using System.Web.Configuration;
 using IxdeNia.Registries.BusinessManager;
 
-public class FeeServiceProvided : BasePage
+public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSessionState
 {
     private string PatientName = "";
     private string PatientICN = "";

@@ -74,5 +74,6 @@ public class AssessmentsTests
         Assert.EndsWith("/Export/ExportAssessmentToExcel.aspx", response.RequestMessage.RequestUri.AbsolutePath);
         Assert.StartsWith("attachment;", string.Join(",", response.Content.Headers.NonValidated["Content-Disposition"]));
         Assert.Equal(new[] { "ASSESSTEST,THREE", "ASSESSTEST,ONE" }, Names(body));
+        Assert.DoesNotContain("Exception", body);
     }
 }

@@ -1,5 +1,5 @@
 <%@ Page title="MSSR: Lab" Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true"
-    Inherits="Lab" CodeFile="Lab.aspx.cs" %>
+    Inherits="Lab" CodeBehind="Lab.aspx.cs" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="server">
     <link href="Reports.css" rel="stylesheet" type="text/css" />
@@ -93,7 +93,7 @@
             </asp:Panel>
             <br />
             <!-- Lab Grid -->
-            <asp:GridView ID="grdMSLab" CellPadding="5" Width="99.5%"
+            <asp:GridView ID="grdMSLab" runat="server" CellPadding="5" Width="99.5%"
                 AllowSorting="true" Height="2px" Font-Size="Smaller" EmptyDataText="Currently, showing no data. Please select filters from above and click the 'View Results' button." AutoGenerateColumns="false"
                 BorderColor="#CCCCCC" BorderStyle="Solid" BorderWidth="2px" ageSize="10"
                 OnRowDataBound="grdMSLab_RowDataBound" OnSorting="grdMSLab_Sorting" OnRowCreated="grdMSLab_RowCreated" TabIndex="122" >
@@ -140,7 +140,7 @@
                                 <asp:Label ID="LabelForResultsPerPage" TabIndex="1005" runat="server" AssociatedControlID="ddlPageSize">
                                     Results per page
                                 </asp:Label>:
-                                <asp:DropDownList ID="ddlPageSize" runat="server" AutoPostBack="True" TabIndex="1006">
+                                <asp:DropDownList ID="ddlPageSize" runat="server" AutoPostBack="True" TabIndex="1006" OnSelectedIndexChanged="ddlPageSize_SelectedIndexChanged">
                                     <asp:ListItem Text="10" Value="10" />
                                     <asp:ListItem Text="25" Value="25" />
                                     <asp:ListItem Text="50" Value="50" />

@@ -100,6 +100,8 @@ public partial class Lab : PageBase
 
         protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
         {
+            this.PageSize = Convert.ToInt32(ddlPageSize.SelectedValue);
+            this.MaxResults = (Convert.ToInt32(ddlPageSize.SelectedValue) * 10);
             SetCurrentPageNumber(0);
             DisplayResults();
         }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true" Inherits="Radiology" Title="MSSR: Radiology" CodeFile="Radiology.aspx.cs"%>
+<%@ Page Language="C#" MasterPageFile="~/Registry.master" AutoEventWireup="true" Inherits="Radiology" Title="MSSR: Radiology" CodeBehind="Radiology.aspx.cs"%>
 <asp:Content ID="Content1" ContentPlaceHolderID="head" Runat="server" />
 <asp:Content ID="Content2" ContentPlaceHolderID="ContentPlaceHolder" Runat="server">
     

@@ -478,6 +478,9 @@ public abstract class BasePage : System.Web.UI.Page
                 case "id":
                     result = Helpers.isInteger(Request.QueryString[key]);
                     break;
+                case "year":
+                    result = Helpers.isInteger(Request.QueryString[key]);
+                    break;
                 case "statusId":
                     result = Helpers.isInteger(Request.QueryString[key]);
                     break;

@@ -379,6 +379,13 @@ public partial class Radiology : BasePage
     }
     private void filterData()
     {
+        //capture the form variables into page parameters
+        ExamDateFrom = calExamDateFrom.Text.Trim();
+        ExamDateTo = calExamDateTo.Text.Trim();
+        TypeOfImaging = txtTypeOfImaging.Text.Trim();
+        PatientName = txtPatientName.Text.Trim();
+        PatientICN = txtPatientICN.Text.Trim();
+
         using (MSSRDataClassesDataContext dataContext = new MSSRDataClassesDataContext())
         {
 

@@ -1417,7 +1417,7 @@ WHERE (NULLIF(btrim($1), '') IS NULL
 ORDER BY l."LabChemSpecimenDateTime" DESC
 $fn$;
 
--- Pharmacy rows (inpatient BCMA administrations and outpatient fills) of patient icn, of calendar year "year" when it is not null.
+-- Pharmacy rows (inpatient BCMA administrations and outpatient fills) of patient icn, of calendar year "year" when it is neither null nor 0 (Pharmacy.aspx passes 0 without ?year=).
 -- [Function(Name="MSSRE.SP_GetPharmacyInfo")] SP_GetPharmacyInfo -> SP_GetPharmacyInfoResult
 CREATE FUNCTION "MSSRE"."SP_GetPharmacyInfo"("icn" varchar(10), "year" integer)
 RETURNS TABLE (
@@ -1447,7 +1447,7 @@ FROM (
 ) x
 JOIN "MSSRE"."MSSRE_PATIENT_DEMS" d ON d."PatientSSN" = x."PatientSSN"
 WHERE (NULLIF(btrim($1), '') IS NULL OR d."PatientICN"::text = btrim($1))
-  AND ($2 IS NULL OR EXTRACT(YEAR FROM x."ActionDate") = $2)
+  AND ($2 IS NULL OR $2 = 0 OR EXTRACT(YEAR FROM x."ActionDate") = $2)
 ORDER BY x."ActionDate" DESC
 $fn$;
 

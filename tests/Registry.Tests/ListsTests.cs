@@ -10,7 +10,152 @@ namespace Registry.Tests;
 /// </summary>
 public class ListsTests
 {
-    // ---- Pharmacy -------------------------------------------------------------------------------------
+    const string BadDate = "Please enter a valid date";
+
+    /// <summary>A patient of the demographics table (the list pages join it or link by its SSN).</summary>
+    static void Patient(int icn, string name)
+    {
+        Site.Exec("DELETE FROM \"MSSRE\".\"MSSRE_PATIENT_DEMS\" WHERE \"PatientICN\" = @i", ("i", icn));
+        Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_PATIENT_DEMS\" (\"PatientSSN\", \"PatientICN\", \"PatientName\", \"Region\", \"Race\", \"Ethnicity\", \"Gender\", \"Age\") " +
+                  "VALUES (@s, @i, @n, 1, 'WHITE', 'NOT HISPANIC', 'F', 40)", ("s", icn + "00"), ("i", icn), ("n", name));
+    }
+
+    [Fact]
+    public async Task Pharmacy_filters_sorts_and_exports_a_patients_medications()
+    {
+        const int icn = 7007101;
+        Patient(icn, "LISTS,PHARMACY");
+        Site.Exec("DELETE FROM \"MSSRE\".\"MSSRE_DSS_INPATIENT_PHARMACY_MEDICATION\" WHERE \"PatientSSN\" = @s", ("s", icn + "00"));
+        foreach (var (id, date, drug, drugClass) in new[] { (1, "2023-03-01", "BACLOFEN 10MG TAB", "SKELETAL MUSCLE RELAXANTS"),
+                     (2, "2024-05-01", "INTERFERON BETA-1A 30MCG", "IMMUNOMODULATORS"), (3, "2024-06-01", "AMANTADINE 100MG CAP", "ANTIPARKINSON AGENTS") })
+            Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_DSS_INPATIENT_PHARMACY_MEDICATION\" (\"BCMAMedicationLogSID\", \"BCMADispensedDrugSID\", \"Sta3n\", " +
+                      "\"ActionDate\", \"ActionStatus\", \"LocalDrugNameWithDose\", \"PatientSSN\", \"DrugClassCode\", \"DrugClassification\") " +
+                      "VALUES (@id, @id, 442, @d::timestamp, 'GIVEN', @drug, @s, 'CODE' || @id, @c)",
+                      ("id", (long)(icn * 10L + id)), ("d", date), ("drug", drug), ("s", icn + "00"), ("c", drugClass));
+        Site.User("lists_pharmacy", "Lists Pharmacy", (407, 1));
+        using var client = Site.Client("lists_pharmacy");
+
+        var year = await Page.Open(client, $"Pharmacy.aspx?patientIcn={icn}&year=2024");
+        Assert.Equal(2, year.Rows("grdMSPharmacy").Count);
+
+        var page = await Page.Open(client, $"Pharmacy.aspx?patientIcn={icn}");
+        Assert.Equal(3, page.Rows("grdMSPharmacy").Count);
+
+        await page.Sort("grdMSPharmacy", "LocalDrugNameWithDose");
+        Assert.Equal(new[] { "AMANTADINE", "BACLOFEN", "INTERFERON" },
+                     page.Rows("grdMSPharmacy").Select(r => Regex.Match(r, "AMANTADINE|BACLOFEN|INTERFERON").Value));
+
+        await page.Click("btnGo", ("txtDrugClassification", "immunomod"));
+        Assert.Contains("INTERFERON BETA-1A 30MCG", Assert.Single(page.Rows("grdMSPharmacy")));
+
+        var (disposition, excel) = await page.Export();
+        Assert.StartsWith("attachment; filename=Pharmacy_Export_", disposition);
+        Assert.Contains("INTERFERON BETA-1A 30MCG", excel);
+        Assert.DoesNotContain("BACLOFEN", excel);
+
+        await page.Click("btnGo", ("calActionDateFrom", "2024-13-45"));
+        Assert.Matches(BadDate, Validator(page.Html, "validateDateFrom"));
+    }
+
+
+    [Fact]
+    public async Task Prosthetics_filters_sorts_and_exports_a_patients_items()
+    {
+        const int icn = 7007201;
+        Site.Exec("DELETE FROM \"MSSRE\".\"VW_PROSTHETICS\" WHERE \"PatientICN\" = @i", ("i", icn));
+        foreach (var (date, item) in new[] { ("2024-01-10", "WHEELCHAIR MANUAL"), ("2024-02-10", "WHLCHR CUSHION"), ("2024-03-10", "CANE QUAD") })
+            Site.Exec("INSERT INTO \"MSSRE\".\"VW_PROSTHETICS\" (\"PatientICN\", \"PatientName\", \"Age\", \"Gender\", \"Sta3n\", \"IssueDate\", " +
+                      "\"HcpcsCode\", \"ShortDesc\", \"quantity\", \"Source\") VALUES (@i, 'LISTS,PROSTHETICS', 50, 'M', 442, @d::date, 'E1130', @item, 1, 'VA')",
+                      ("i", icn), ("d", date), ("item", item));
+        Site.User("lists_prosthetics", "Lists Prosthetics", (407, 1));
+        using var client = Site.Client("lists_prosthetics");
+
+        var wheel = await Page.Open(client, $"Prosthetics.aspx?patientIcn={icn}&MedName=WHEEL");
+        Assert.Equal(2, wheel.Rows("grdMSProsthetics").Count);
+
+        var page = await Page.Open(client, $"Prosthetics.aspx?patientIcn={icn}");
+        Assert.Equal(3, page.Rows("grdMSProsthetics").Count);
+
+        await page.Sort("grdMSProsthetics", "ShortDescription");
+        Assert.Equal(new[] { "CANE QUAD", "WHEELCHAIR MANUAL", "WHLCHR CUSHION" },
+                     page.Rows("grdMSProsthetics").Select(r => Regex.Match(r, "CANE QUAD|WHEELCHAIR MANUAL|WHLCHR CUSHION").Value));
+
+        await page.Click("btnGo", ("txtShortDesc", "cane"));
+        Assert.Contains("CANE QUAD", Assert.Single(page.Rows("grdMSProsthetics")));
+
+        var (disposition, excel) = await page.Export();
+        Assert.StartsWith("attachment; filename=Prosthetics_Export_", disposition);
+        Assert.Contains("CANE QUAD", excel);
+        Assert.DoesNotContain("WHEELCHAIR", excel);
+
+        await page.Click("btnGo", ("calIssueDateTo", "31/31/2024"));
+        Assert.Matches(BadDate, Validator(page.Html, "validateDateTo"));
+    }
+
+    [Fact]
+    public async Task Radiology_filters_sorts_and_exports_a_patients_exams()
+    {
+        const int icn = 7007301;
+        Site.Exec("DELETE FROM \"MSSRE\".\"VW_RADIOLOGY\" WHERE \"PatientICN\" = @i", ("i", icn));
+        foreach (var (date, procedure, imaging) in new[] { ("2024-01-05", "MRI BRAIN W/WO CONTRAST", "MAGNETIC RESONANCE IMAGING"),
+                     ("2024-02-05", "CHEST 2 VIEWS", "GENERAL RADIOLOGY"), ("2024-03-05", "CT HEAD W/O CONTRAST", "COMPUTED TOMOGRAPHY") })
+            Site.Exec("INSERT INTO \"MSSRE\".\"VW_RADIOLOGY\" (\"PatientICN\", \"PatientName\", \"Age\", \"Gender\", \"Sta3n\", \"ExamDateTime\", " +
+                      "\"ProcedureName\", \"TypeOfImaging\", \"InOut\", \"CPT\") VALUES (@i, 'LISTS,RADIOLOGY', 45, 'F', 442, @d::timestamp, @p, @t, 'OUTPATIENT', 70553)",
+                      ("i", icn), ("d", date), ("p", procedure), ("t", imaging));
+        Site.User("lists_radiology", "Lists Radiology", (407, 1));
+        using var client = Site.Client("lists_radiology");
+
+        var page = await Page.Open(client, $"Radiology.aspx?patientIcn={icn}");
+        Assert.Equal(3, page.Rows("grdMSRadiology").Count);
+
+        await page.Sort("grdMSRadiology", "ProcedureName");
+        Assert.Equal(new[] { "CHEST 2 VIEWS", "CT HEAD", "MRI BRAIN" },
+                     page.Rows("grdMSRadiology").Select(r => Regex.Match(r, "CHEST 2 VIEWS|CT HEAD|MRI BRAIN").Value));
+
+        await page.Click("btnGo", ("txtTypeOfImaging", "magnetic"));
+        Assert.Contains("MRI BRAIN", Assert.Single(page.Rows("grdMSRadiology")));
+
+        var (disposition, excel) = await page.Export();
+        Assert.StartsWith("attachment; filename=Radiology_Export_", disposition);
+        Assert.Contains("MRI BRAIN W/WO CONTRAST", excel);
+        Assert.DoesNotContain("CHEST", excel);
+
+        await page.Click("btnGo", ("calExamDateFrom", "not a date"));
+        Assert.Matches(BadDate, Validator(page.Html, "validateDateFrom"));
+    }
+
+    [Fact]
+    public async Task Lab_filters_sorts_and_exports_a_patients_results()
+    {
+        const int icn = 7007401;
+        Patient(icn, "LISTS,LAB");
+        Site.Exec("DELETE FROM \"MSSRE\".\"MSSRE_LAB\" WHERE \"PatientSSN\" = @s", ("s", icn + "00"));
+        foreach (var (date, test, value) in new[] { ("2024-01-02", "GLUCOSE", "98"), ("2024-02-02", "SODIUM", "140"), ("2024-03-02", "CREATININE", "0.9") })
+            Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_LAB\" (\"PatientSSN\", \"Sta3n\", \"LabChemTestName\", \"LabTestType\", \"LabChemSpecimenDateTime\", " +
+                      "\"LabChemResultValue\", \"LOINC\") VALUES (@s, 442, @t, 'C', @d::timestamp, @v, '2345-7')",
+                      ("s", icn + "00"), ("t", test), ("d", date), ("v", value));
+        Site.User("lists_lab", "Lists Lab", (407, 1));
+        using var client = Site.Client("lists_lab");
+
+        var page = await Page.Open(client, $"Lab.aspx?patientIcn={icn}");
+        await page.Click("btnGo");
+        Assert.Equal(3, page.Rows("grdMSLab").Count);
+
+        await page.Sort("grdMSLab", "LabChemTestName");
+        Assert.Equal(new[] { "CREATININE", "GLUCOSE", "SODIUM" },
+                     page.Rows("grdMSLab").Select(r => Regex.Match(r, "CREATININE|GLUCOSE|SODIUM").Value));
+
+        await page.Click("btnGo", ("txtLabChemTestName", "gluc"));
+        Assert.Contains("GLUCOSE", Assert.Single(page.Rows("grdMSLab")));
+
+        var (disposition, excel) = await page.Export();
+        Assert.StartsWith("attachment; filename=Lab_Export_", disposition);
+        Assert.Contains("GLUCOSE", excel);
+        Assert.DoesNotContain("SODIUM", excel);
+
+        await page.Click("btnGo", ("calLabTestDateTo", "2024-02-30"));
+        Assert.Matches(BadDate, Validator(page.Html, "validateDateTo"));
+    }
 
     // ---- helpers ---------------------------------------------------------------------------------------
 
@@ -100,6 +245,14 @@ public class ListsTests
             return Regex.Matches(grid, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).Select(m => m.Groups[1].Value)
                 .Where(r => r.Contains("<td")).Select(Text).ToList();
         }
+    }
+
+    /// <summary>The text a validator shows: empty while it is hidden.</summary>
+    static string Validator(string html, string id)
+    {
+        var span = Regex.Match(html, "<span[^>]*id=\"[^\"]*" + id + "\"[^>]*>(.*?)</span>", RegexOptions.Singleline);
+        Assert.True(span.Success, id + " not rendered");
+        return Regex.IsMatch(span.Value, "visibility:\\s*hidden|display:\\s*none") ? "" : span.Groups[1].Value;
     }
 
     static string Text(string html) =>

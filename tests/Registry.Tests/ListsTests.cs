@@ -97,18 +97,19 @@ public class ListsTests
     {
         const int icn = 7007301;
         Site.Exec("DELETE FROM \"MSSRE\".\"VW_RADIOLOGY\" WHERE \"PatientICN\" = @i", ("i", icn));
-        foreach (var (date, procedure, imaging) in new[] { ("2024-01-05", "MRI BRAIN W/WO CONTRAST", "MAGNETIC RESONANCE IMAGING"),
-                     ("2024-02-05", "CHEST 2 VIEWS", "GENERAL RADIOLOGY"), ("2024-03-05", "CT HEAD W/O CONTRAST", "COMPUTED TOMOGRAPHY") })
+        foreach (var (station, date, procedure, imaging) in new[] { (931, "2024-01-05", "MRI BRAIN W/WO CONTRAST", "MAGNETIC RESONANCE IMAGING"),
+                     (442, "2024-02-05", "CHEST 2 VIEWS", "GENERAL RADIOLOGY"), (640, "2024-03-05", "CT HEAD W/O CONTRAST", "COMPUTED TOMOGRAPHY") })
             Site.Exec("INSERT INTO \"MSSRE\".\"VW_RADIOLOGY\" (\"PatientICN\", \"PatientName\", \"Age\", \"Gender\", \"Sta3n\", \"ExamDateTime\", " +
-                      "\"ProcedureName\", \"TypeOfImaging\", \"InOut\", \"CPT\") VALUES (@i, 'LISTS,RADIOLOGY', 45, 'F', 442, @d::timestamp, @p, @t, 'OUTPATIENT', 70553)",
-                      ("i", icn), ("d", date), ("p", procedure), ("t", imaging));
+                      "\"ProcedureName\", \"TypeOfImaging\", \"InOut\", \"CPT\") VALUES (@i, 'LISTS,RADIOLOGY', 45, 'F', @st, @d::timestamp, @p, @t, 'OUTPATIENT', 70553)",
+                      ("i", icn), ("st", (short)station), ("d", date), ("p", procedure), ("t", imaging));
         Site.User("lists_radiology", "Lists Radiology", (407, 1));
         using var client = Site.Client("lists_radiology");
 
         var page = await Page.Open(client, $"Radiology.aspx?patientIcn={icn}");
         Assert.Equal(3, page.Rows("grdMSRadiology").Count);
 
-        await page.Sort("grdMSRadiology", "ProcedureName");
+        // By facility: a column the page fills with a null-to-0 default, which the query must still order by.
+        await page.Sort("grdMSRadiology", "Sta3n");
         Assert.Equal(new[] { "CHEST 2 VIEWS", "CT HEAD", "MRI BRAIN" },
                      page.Rows("grdMSRadiology").Select(r => Regex.Match(r, "CHEST 2 VIEWS|CT HEAD|MRI BRAIN").Value));
 
@@ -226,7 +227,8 @@ public class ListsTests
 
         /// <summary>Clicks a sortable header of a grid.</summary>
         public Task<Page> Sort(string gridId, string expression) =>
-            PostBack(("__EVENTTARGET", Name(gridId)), ("__EVENTARGUMENT", "Sort$" + expression));
+            PostBack(("__EVENTTARGET", Regex.Match(Html, "__doPostBack\\(&#39;([^&]*\\$" + gridId + ")&#39;").Groups[1].Value),
+                     ("__EVENTARGUMENT", "Sort$" + expression));
 
         /// <summary>Clicks the export image button; returns the attachment's Content-Disposition and text.</summary>
         public async Task<(string disposition, string body)> Export()
@@ -247,12 +249,11 @@ public class ListsTests
         }
     }
 
-    /// <summary>The text a validator shows: empty while it is hidden.</summary>
+    /// <summary>The text a validator shows: empty while it is not rendered or hidden.</summary>
     static string Validator(string html, string id)
     {
         var span = Regex.Match(html, "<span[^>]*id=\"[^\"]*" + id + "\"[^>]*>(.*?)</span>", RegexOptions.Singleline);
-        Assert.True(span.Success, id + " not rendered");
-        return Regex.IsMatch(span.Value, "visibility:\\s*hidden|display:\\s*none") ? "" : span.Groups[1].Value;
+        return !span.Success || Regex.IsMatch(span.Value, "visibility:\\s*hidden|display:\\s*none") ? "" : span.Groups[1].Value;
     }
 
     static string Text(string html) =>

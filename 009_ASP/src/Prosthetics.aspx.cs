@@ -146,6 +146,7 @@ public partial class Prosthetics : BasePage
         txtPatientICN.Text = "";
         calIssueDateFrom.Text = "";
         calIssueDateTo.Text = "";
+        ShortDesc = IssueDateFrom = IssueDateTo = PatientICN = "";
 
         filterData();
     }

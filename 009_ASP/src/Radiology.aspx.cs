@@ -386,6 +386,9 @@ public partial class Radiology : BasePage
         PatientName = txtPatientName.Text.Trim();
         PatientICN = txtPatientICN.Text.Trim();
 
+        if (Request.QueryString.Get("PatientICN") != null)
+            PatientICN = Request.QueryString.Get("PatientICN");
+
         using (MSSRDataClassesDataContext dataContext = new MSSRDataClassesDataContext())
         {
 

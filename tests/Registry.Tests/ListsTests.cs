@@ -88,6 +88,9 @@ public class ListsTests
         Assert.Contains("CANE QUAD", excel);
         Assert.DoesNotContain("WHEELCHAIR", excel);
 
+        await page.Click("btnClear");
+        Assert.Equal(3, page.Rows("grdMSProsthetics").Count);
+
         await page.Click("btnGo", ("calIssueDateTo", "31/31/2024"));
         Assert.Matches(BadDate, Validator(page.Html, "validateDateTo"));
     }

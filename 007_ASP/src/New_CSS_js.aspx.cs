@@ -34,7 +34,7 @@ public partial class Patients : BasePage
     protected void grdMSPatients_Sorting(object sender, GridViewSortEventArgs e)
     {
         string onnot,eot,vamednow; 
-        Patients.SearchData temp = new Patients.SearchData();
+        Patients.SearchV temp = new Patients.SearchV();
         onnot = "Any";
         temp.Sta3n = 0;
         temp.Diagnosis = "All";
@@ -195,7 +195,7 @@ public partial class Patients : BasePage
 
             if (temp.Gender != "All")
             {
-                searchPatientQuery = searchPatientQuery.Where(eg => eg.Gender == temp.Gender);
+                searchPatientQuery = searchPatientQuery.Where(eg => eg.Gender.Equals(temp.Gender));
             }
 
             //Calculate EOT based on the last assessment date

@@ -7,20 +7,173 @@
  * and sort come in, and the total and page count go out for the paging controls.
  */
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Linq.Dynamic;
 using System.Reflection;
+using System.Text;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using IxdeNia.Registries.Business;
 using IxdeNia.Registries.BusinessManager;
-using IxdeNia.Registries.Common.LoggingManager;
 
 public partial class Patients : BasePage, System.Web.SessionState.IRequiresSessionState
 {
+    public override string TopMenuName()
+    {
+        return "Patients";
+    }
+
+    public override string MenuItemName()
+    {
+        return "Patients";
+    }
+
+    public override string AppObjectCode()
+    {
+        return "MSSR PATIENTS";
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        try
+        {
+            ((RegistryMaster)this.Master).SetDirtyFlag(false);
+        }
+        catch (Exception ex)
+        {
+            Logging.WriteLogToFile("Failure in Patients Page_Load: " + ex.Message);
+        }
+
+        if (!IsPostBack)
+        {
+            populateFacilityDropdownList();
+            filterData();
+        }
+    }
+
+    protected void btnGo_Click(object sender, EventArgs e)
+    {
+        HiddenFieldCurrentPageNumber.Value = "0";
+        filterData();
+    }
+
+    /// <summary>
+    /// Sends the filters and the sort to the export page as p1..p14, in the order it reads them.
+    /// </summary>
+    protected void imgBtnExportToExcel_Click(object sender, ImageClickEventArgs e)
+    {
+        StringBuilder parms = new StringBuilder();
+        parms.Append("p1=" + Server.UrlEncode(txtNameSSN.Text.Trim()));
+        parms.Append("&p2=" + Server.UrlEncode(ddlFacility.SelectedValue));
+        parms.Append("&p3=" + Server.UrlEncode(ddlDiagnosis.SelectedValue));
+        parms.Append("&p4=" + Server.UrlEncode(rblSource.SelectedValue));
+        parms.Append("&p5=" + Server.UrlEncode(ddlAssessmentDue.SelectedValue));
+        parms.Append("&p6=" + Server.UrlEncode(rblGender.SelectedValue));
+        parms.Append("&p7=" + Server.UrlEncode(ddlMSScore1.SelectedValue));
+        parms.Append("&p8=" + Server.UrlEncode(ddlMSScore2.SelectedValue));
+        parms.Append("&p9=" + Server.UrlEncode(rblRelapses.SelectedValue));
+        parms.Append("&p10=" + Server.UrlEncode(ddlOnNotOn.SelectedValue));
+        parms.Append("&p11=" + Server.UrlEncode(ddlMedsCurrentEver.SelectedValue));
+        parms.Append("&p12=" + Server.UrlEncode(ddlMeds.SelectedValue));
+        parms.Append("&p13=" + Server.UrlEncode(HiddenFieldSortExpression.Value));
+        parms.Append("&p14=" + Server.UrlEncode(HiddenFieldSortDirection.Value));
+        Response.Redirect("Export/ExportPatientToExcel.aspx?" + parms.ToString());
+    }
+
+    protected void grdMSPatients_RowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        foreach (GridViewRow row in grdMSPatients.Rows)
+        {
+            if (row.RowType == DataControlRowType.DataRow && row.RowType == DataControlRowType.Header)
+            {
+                e.Row.CssClass = "locked";
+            }
+        }
+    }
+
+    private string MapMedicationNamesForSearch(string inputName)
+    {
+        if (inputName.Equals("Dimethyl Fumerate"))
+        {
+            return "Dimethyl Fum";
+        }
+
+        return inputName;
+    }
+
+    /// <summary>
+    /// Lists the stations that have patients, by name, after "Any Location" ("All").
+    /// </summary>
+    private void populateFacilityDropdownList()
+    {
+        ddlFacility.Items.Clear();
+        using (var dc = new MSSRDataClassesDataContext())
+        {
+            List<string> stations = dc.VW_MSSR_CURRENT_ALL_PATIENTs.Where(eg => eg.Sta3n != null).Select(eg => eg.Sta3n.Value).Distinct().ToList().Select(sta3n => sta3n.ToString()).ToList();
+            using (var registriesContext = new RegistriesLinqDataContext())
+            {
+                foreach (var inst in registriesContext.STD_INSTITUTIONs.Where(inst => stations.Contains(inst.STATIONNUMBER)).OrderBy(inst => inst.VISTANAME))
+                {
+                    ddlFacility.Items.Add(new ListItem(inst.VISTANAME + " (" + inst.STATIONNUMBER + ")", inst.STATIONNUMBER));
+                }
+            }
+        }
+        ddlFacility.Items.Insert(0, new ListItem("Any Location", "All"));
+    }
+
+    protected void btnFirstPage_Click(object sender, EventArgs e)
+    {
+        HiddenFieldCurrentPageNumber.Value = "0";
+        filterData();
+    }
+
+    protected void btnPrevPage_Click(object sender, EventArgs e)
+    {
+        Int32 iCurrentPageNumber = Convert.ToInt32(HiddenFieldCurrentPageNumber.Value);
+        if (iCurrentPageNumber > 0)
+        {
+            iCurrentPageNumber--;
+            HiddenFieldCurrentPageNumber.Value = iCurrentPageNumber.ToString();
+            filterData();
+        }
+    }
+
+    protected void btnNextPage_Click(object sender, EventArgs e)
+    {
+        Int32 iCurrentPageNumber = Convert.ToInt32(HiddenFieldCurrentPageNumber.Value);
+        if (iCurrentPageNumber < Convert.ToInt32(HiddenFieldPageCount.Value) - 1)
+        {
+            iCurrentPageNumber++;
+            HiddenFieldCurrentPageNumber.Value = iCurrentPageNumber.ToString();
+            filterData();
+        }
+    }
+
+    protected void btnLastPage_Click(object sender, EventArgs e)
+    {
+        Int32 iCurrentPageNumber = Convert.ToInt32(HiddenFieldPageCount.Value);
+        iCurrentPageNumber--;
+        HiddenFieldCurrentPageNumber.Value = iCurrentPageNumber.ToString();
+        filterData();
+    }
+
+    /// <summary>
+    /// First and previous are off on the first page, next and last on the last one.
+    /// </summary>
+    private void setEnabledStatusOfPagingControls()
+    {
+        Int32 iCurrentPageNumber = Convert.ToInt32(HiddenFieldCurrentPageNumber.Value);
+        Int32 iLastPageNumber = Convert.ToInt32(HiddenFieldPageCount.Value) - 1;
+
+        btnFirstPage.Enabled = iCurrentPageNumber > 0;
+        btnPrevPage.Enabled = iCurrentPageNumber > 0;
+        btnNextPage.Enabled = iCurrentPageNumber < iLastPageNumber;
+        btnLastPage.Enabled = iCurrentPageNumber < iLastPageNumber;
+    }
 
     /// <summary>
     /// Holds one search. The defaults that filterData assigns are the values the filters treat as

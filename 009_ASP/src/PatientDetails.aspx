@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="PatientDetails.aspx.cs" Inherits="PatientDetails" 
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="PatientDetails.aspx.cs" Inherits="PatientDetails" 
          MasterPageFile="~/Registry.master"
          Title="MSSR: Patient Details"
          trace="false" 

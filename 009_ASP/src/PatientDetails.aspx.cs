@@ -7,8 +7,6 @@ using System.Web.UI.WebControls;
 using IxdeNia.Registries.BusinessManager;
 using IxdeNia.Registries.BusinessManager.MSSR;
 using IxdeNia.Registries.BusinessManager.MSSR.Enums;
-using IxdeNia.Registries.BusinessManager.MSSR.Model;
-using IxdeNia.Registries.BusinessManager.MSSR.RepositoryInterface;
 using IxdeNia.Registries.Business;
 
 public partial class PatientDetails : BasePage

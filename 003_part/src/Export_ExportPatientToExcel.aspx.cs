@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using IxdeNia.Registries.Business;
+using IxdeNia.Registries.BusinessManager.Utilities;
 
     public partial class Export_ExportPatientToExcel : System.Web.UI.Page
     {

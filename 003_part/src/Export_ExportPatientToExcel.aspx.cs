@@ -217,6 +217,16 @@ using IxdeNia.Registries.BusinessManager.Utilities;
                     }
                 }
 
+                if (selectedSource == "Assessment")
+                {
+                    result = result.Where(eg => eg.LastAssessDate.HasValue);
+                }
+
+                if (selectedSource == "NonAssessment")
+                {
+                    result = result.Where(eg => eg.LastAssessDate.Equals(null));
+                }
+
                 if (gender != "All")
                 {
                     result = result.Where(eg => eg.Gender.Equals(gender));

@@ -40,6 +40,7 @@ public partial class Patients : BasePage
         temp.Diagnosis = "All";
         temp.Gender = "All";
         eot = "All";
+        vamednow = "All";
         temp.MSScore1 = 0;
         temp.MSScore2 = 10;
         temp.Relapses = "All";
@@ -191,6 +192,16 @@ public partial class Patients : BasePage
                 {
                     searchPatientQuery = searchPatientQuery.Where(eg => eg.MSDiagnosis == temp.Diagnosis);
                 }
+            }
+
+            if (vamednow == "Assessment")
+            {
+                searchPatientQuery = searchPatientQuery.Where(eg => eg.LastAssessDate.HasValue);
+            }
+
+            if (vamednow == "NonAssessment")
+            {
+                searchPatientQuery = searchPatientQuery.Where(eg => eg.LastAssessDate.Equals(null));
             }
 
             if (temp.Gender != "All")

@@ -181,4 +181,36 @@ public class PatientsTests
         Assert.Contains("INTERFERON BETA-1A", sheet);
         Assert.DoesNotContain("PTLISTX THREE", sheet);
     }
+    [Fact]
+    public async Task The_source_filter_holds_through_a_sort_and_into_the_export()
+    {
+        RemovePatients(9051061, 9051070);
+        Site.User(UserName + "4", "Patient List User", (407, 1));
+        Patient(9051061, "PTLISTA ASSESSED", "000004001", 442, 'M', "RRMS", "2", 0, null, 50);
+        Patient(9051062, "PTLISTA NOTASSESSED", "000004002", 442, 'M', "RRMS", "2", 0, null, 40);
+        foreach (var table in new[] { "\"MSSRE\".\"VW_MSSR_CURRENT_ALL_PATIENTS\"", "\"MSSR\".\"MSSR_CURRENT_STATUS\"" })
+            Site.Exec($"UPDATE {table} SET \"LastAssessDate\" = '2024-01-15' WHERE \"PatientICN\" = 9051061");
+
+        var client = Site.Client(UserName + "4");
+        var (html, form) = await Open(client);
+        Set(form, html, "txtNameSSN", "PTLISTA");
+        Set(form, html, "rblSource", "Assessment");
+        form[Name(html, "btnGo")] = "View Results";
+        var (_, body, _) = await Post(client, form);
+        Assert.Equal(new[] { "PTLISTA ASSESSED (4001)" }, GridNames(body));
+
+        form = Form(body);
+        form["__EVENTTARGET"] = Regex.Match(body, @"__doPostBack\((?:'|&#39;)([^'&]*grdMSPatients)").Groups[1].Value;
+        form["__EVENTARGUMENT"] = "Sort$Age";
+        (_, body, _) = await Post(client, form);
+        Assert.Equal(new[] { "PTLISTA ASSESSED (4001)" }, GridNames(body));
+
+        form = Form(body);
+        form[Name(body, "imgBtnExportToExcel") + ".x"] = "5";
+        form[Name(body, "imgBtnExportToExcel") + ".y"] = "5";
+        var (_, _, redirect) = await Post(client, form);
+        var (_, sheet, _) = await Site.Get(client, redirect.Headers.Location.OriginalString.TrimStart('/'));
+        Assert.Contains("PTLISTA ASSESSED (4001)", sheet);
+        Assert.DoesNotContain("PTLISTA NOTASSESSED", sheet);
+    }
 }

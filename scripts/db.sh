@@ -15,8 +15,9 @@ psql_admin -tc "SELECT 1 FROM pg_roles WHERE rolname='$PGUSER'" | grep -q 1 ||
 if [ "$1" = reset ]; then psql_admin -c "DROP DATABASE IF EXISTS \"$PGDATABASE\""; fi
 if ! psql_admin -tc "SELECT 1 FROM pg_database WHERE datname='$PGDATABASE'" | grep -q 1; then
   psql_admin -c "CREATE DATABASE \"$PGDATABASE\" OWNER \"$PGUSER\""
-  # The LINQ to SQL schema, the business layer's tables, the other table files, then the reference data.
-  for f in db/schema.sql db/registry.sql $(ls db/*.sql | grep -v -e /schema.sql -e /registry.sql -e /data) db/data.sql $(ls db/data-*.sql 2>/dev/null); do
+  # The LINQ to SQL schema, the business layer's tables, the other table files, then the reference data
+  # (the survey types before the questions that name them).
+  for f in db/schema.sql db/registry.sql $(ls db/*.sql | grep -v -e /schema.sql -e /registry.sql -e /data) db/data.sql db/data-survey.sql $(ls db/data-*.sql | grep -v /data-survey.sql); do
     PGHOST=127.0.0.1 psql -v ON_ERROR_STOP=1 -q -f "$f" >/dev/null
   done
   PGHOST=127.0.0.1 psql -q -c "ALTER DATABASE \"$PGDATABASE\" SET search_path = dbo, public"

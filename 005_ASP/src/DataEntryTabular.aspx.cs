@@ -7,7 +7,7 @@ using IxdeNia.Registries.Business;
 using IxdeNia.Registries.BusinessManager;
 using IxdeNia.Registries.BusinessManager.MSSR;
 
-public partial class MSSR_Instruments_DataEntryTabular : BaseMSSRInstrumentPage
+public partial class MSSR_Instruments_DataEntryTabular : BaseMSSRInstrumentPage, System.Web.SessionState.IRequiresSessionState
 {
     PatientManager patientManager = new PatientManager();
     protected int _surveyTypeId = 30; //ms ssr

@@ -1,4 +1,4 @@
-<%@ Page Title="MSSR Instrument Test Page" Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master" AutoEventWireup="true" CodeFile="DataEntryTest.aspx.cs" Inherits="MSSR_Instruments_DataEntryTest" %>
+<%@ Page Title="MSSR Instrument Test Page" Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master" AutoEventWireup="true" CodeBehind="DataEntryTest.aspx.cs" Inherits="MSSR_Instruments_DataEntryTest" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="server">
 </asp:Content>

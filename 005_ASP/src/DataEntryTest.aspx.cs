@@ -38,6 +38,36 @@ public partial class MSSR_Instruments_DataEntryTest : System.Web.UI.Page
 
     }
 
+    protected void chkBoxBaselineYearPatientReachedEdmus6_CheckedChanged(object sender, EventArgs e)
+    {
+        this.pnlBaselinePatientEdmus6Date.Enabled = this.chkBoxBaselineYearPatientReachedEdmus6.Checked;
+    }
+
+    protected void chkBoxBaselineYearPatientReachedEdmus8_CheckedChanged(object sender, EventArgs e)
+    {
+        this.pnlBaselinePatientEdmus8Date.Enabled = this.chkBoxBaselineYearPatientReachedEdmus8.Checked;
+    }
+
+    protected void chkBoxBaselineExpandedMSMedicationHistory_CheckedChanged(object sender, EventArgs e)
+    {
+        this.pnlBaselineExpandedMSMedicationHistory.Visible = this.chkBoxBaselineExpandedMSMedicationHistory.Checked;
+    }
+
+    protected void chkBoxBaselineNeutralizingInterferonAntibody_CheckedChanged(object sender, EventArgs e)
+    {
+        this.pnlBaselineNeutralizingInterferonAntibody.Visible = this.chkBoxBaselineNeutralizingInterferonAntibody.Checked;
+    }
+
+    protected void chkBoxBaselineOtherDMTMedications_CheckedChanged(object sender, EventArgs e)
+    {
+        this.cblBaselineOtherDMTMedications.Enabled = this.chkBoxBaselineOtherDMTMedications.Checked;
+    }
+
+    protected void chkBoxBaselineCorticosteroids_CheckedChanged(object sender, EventArgs e)
+    {
+        this.cblBaselineCorticosteroids.Enabled = this.chkBoxBaselineCorticosteroids.Checked;
+    }
+
     void ClearAllControls(Control parent)
     {
         foreach (Control c in parent.Controls)

@@ -1,4 +1,4 @@
-<%@ Page Title="MS Assessment Tool Note Summary" Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master" AutoEventWireup="true" CodeFile="MSAssessmentNoteSummary.aspx.cs" Inherits="MSSR_Instruments_MSAssessmentNoteSummary" %>
+<%@ Page Title="MS Assessment Tool Note Summary" Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master" AutoEventWireup="true" CodeBehind="MSAssessmentNoteSummary.aspx.cs" Inherits="MSSR_Instruments_MSAssessmentNoteSummary" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="server">
 </asp:Content>
 <asp:Content ID="Content2" ContentPlaceHolderID="ContentPlaceHolder" runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Title="MSSR Instument Data Entry (Panel View)" Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master" AutoEventWireup="true" CodeFile="DataEntryWizard.aspx.cs" Inherits="MSSR_Instruments_DataEntryWizard" %>
+<%@ Page Title="MSSR Instument Data Entry (Panel View)" Language="C#" MasterPageFile="~/MSSR_Instruments/RegistryInstrument.master" AutoEventWireup="true" CodeBehind="DataEntryWizard.aspx.cs" Inherits="MSSR_Instruments_DataEntryWizard" %>
 
 <asp:Content ID="ContentHead" ContentPlaceHolderID="head" runat="server">
 </asp:Content>

@@ -21,6 +21,63 @@ public partial class MSSR_Instruments_DataEntryWizard : RedirectingPage
   }
 
 
+  protected void rblAssessmentType_SelectedIndexChanged(object sender, EventArgs e)
+  {
+    string radValue = rblAssessmentType.SelectedItem.Text.ToLower();
+
+    if (radValue.Contains("medications only"))
+    {
+      pnlAnnual.Visible = pnlInterim.Visible = pnlBaseline.Visible = false;
+      pnlMedicationOnly.Visible = true;
+    }
+    else if (radValue.Contains("annual assessment"))
+    {
+      pnlBaseline.Visible = pnlInterim.Visible = pnlMedicationOnly.Visible = false;
+      pnlAnnual.Visible = true;
+    }
+    else if (radValue.Contains("interim assessment"))
+    {
+      pnlAnnual.Visible = pnlBaseline.Visible = pnlMedicationOnly.Visible = false;
+      pnlInterim.Visible = true;
+    }
+    else if (radValue.Contains("baseline assessment"))
+    {
+      pnlAnnual.Visible = pnlInterim.Visible = pnlMedicationOnly.Visible = false;
+      pnlBaseline.Visible = true;
+    }
+  }
+
+  protected void chkBoxBaselineYearPatientReachedEdmus6_CheckedChanged(object sender, EventArgs e)
+  {
+    this.pnlBaselinePatientEdmus6Date.Enabled = this.chkBoxBaselineYearPatientReachedEdmus6.Checked;
+  }
+
+  protected void chkBoxBaselineYearPatientReachedEdmus8_CheckedChanged(object sender, EventArgs e)
+  {
+    this.pnlBaselinePatientEdmus8Date.Enabled = this.chkBoxBaselineYearPatientReachedEdmus8.Checked;
+  }
+
+  protected void chkBoxBaselineExpandedMSMedicationHistory_CheckedChanged(object sender, EventArgs e)
+  {
+    this.pnlBaselineExpandedMSMedicationHistory.Visible = this.chkBoxBaselineExpandedMSMedicationHistory.Checked;
+  }
+
+  protected void chkBoxBaselineNeutralizingInterferonAntibody_CheckedChanged(object sender, EventArgs e)
+  {
+    this.pnlBaselineNeutralizingInterferonAntibody.Visible = this.chkBoxBaselineNeutralizingInterferonAntibody.Checked;
+  }
+
+  protected void chkBoxBaselineOtherDMTMedications_CheckedChanged(object sender, EventArgs e)
+  {
+    this.cblBaselineOtherDMTMedications.Enabled = this.chkBoxBaselineOtherDMTMedications.Checked;
+  }
+
+  protected void chkBoxBaselineCorticosteroids_CheckedChanged(object sender, EventArgs e)
+  {
+    this.cblBaselineCorticosteroids.Enabled = this.chkBoxBaselineCorticosteroids.Checked;
+  }
+
+
   public static  void ShowItem(RadPanelBar CurrentPanelBar, string itemClientId)
 
   {

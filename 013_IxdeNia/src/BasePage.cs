@@ -478,10 +478,10 @@ public abstract class BasePage : System.Web.UI.Page
                 case "id":
                     result = Helpers.isInteger(Request.QueryString[key]);
                     break;
-                case "year":
+                case "statusId":
                     result = Helpers.isInteger(Request.QueryString[key]);
                     break;
-                case "statusId":
+                case "year":
                     result = Helpers.isInteger(Request.QueryString[key]);
                     break;
                 case "searchText":

@@ -28,4 +28,8 @@ SELECT 407, c.code, true, true, true
 FROM (VALUES ('MSSR ADMIN LIST USERS'), ('MSSR ADMIN EDIT USERS'), ('MSSR ADMIN EDIT MEDICATIONS'), ('MSSR ADMIN USER ROLE'),
   ('MSSR SYSTEM AVAILABILITY')) AS c(code);
 
+-- Survey types: the enrolment assessment / MS Assessment Tool (30, code MSAT).
+INSERT INTO "dbo"."STD_SURVEY_TYPE" ("ID", "CODE", "NAME", "IS_ACTIVE", "REGISTRY_ID") VALUES
+  (30, 'MSAT', 'MS Assessment Tool', true, 1);
+
 INSERT INTO "dbo"."APPLICATION_STATUS" ("REGISTRY_CODE", "PROCESS_FLAG", "MESSAGE") VALUES ('MSSR', 0, NULL);

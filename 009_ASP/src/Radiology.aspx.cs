@@ -215,15 +215,15 @@ public partial class Radiology : BasePage
             {
                 PatientICN = hf.PatientICN,
                 PatientName = hf.PatientName,
-                Sta3n = return0ForNullValInt(hf.Sta3n),
+                Sta3n = hf.Sta3n ?? 0,
                 ExamDate = hf.ExamDateTime,
                 VerifyingPhysician = hf.VerifyingPhysician,
                 RequestingPhysician = hf.RequestingPhysician,
-                CPT = (int)return0ForNullValDec(hf.CPT),
+                CPT = hf.CPT ?? 0,
                 ProcedureName = hf.ProcedureName,
                 TypeOfImaging = hf.TypeOfImaging,
                 ImpressionText = hf.ImpressionText,
-                Age = return0ForNullValDec(hf.Age),
+                Age = hf.Age ?? 0,
                 Ethnicity = hf.Ethnicity,
                 Race = hf.Race,
                 Gender = Convert.ToString(hf.Gender),
@@ -379,6 +379,16 @@ public partial class Radiology : BasePage
     }
     private void filterData()
     {
+        //capture the form variables into page parameters
+        ExamDateFrom = calExamDateFrom.Text.Trim();
+        ExamDateTo = calExamDateTo.Text.Trim();
+        TypeOfImaging = txtTypeOfImaging.Text.Trim();
+        PatientName = txtPatientName.Text.Trim();
+        PatientICN = txtPatientICN.Text.Trim();
+
+        if (Request.QueryString.Get("PatientICN") != null)
+            PatientICN = Request.QueryString.Get("PatientICN");
+
         using (MSSRDataClassesDataContext dataContext = new MSSRDataClassesDataContext())
         {
 
@@ -386,15 +396,15 @@ public partial class Radiology : BasePage
             {
                 PatientICN = hf.PatientICN,
                 PatientName = hf.PatientName,
-                Sta3n = return0ForNullValInt(hf.Sta3n),
+                Sta3n = hf.Sta3n ?? 0,
                 ExamDate = hf.ExamDateTime,
                 VerifyingPhysician = hf.VerifyingPhysician,
                 RequestingPhysician = hf.RequestingPhysician,
-                CPT = (int)return0ForNullValDec(hf.CPT),
+                CPT = hf.CPT ?? 0,
                 ProcedureName = hf.ProcedureName,
                 TypeOfImaging = hf.TypeOfImaging,
                 ImpressionText = hf.ImpressionText,
-                Age = return0ForNullValDec(hf.Age),
+                Age = hf.Age ?? 0,
                 Ethnicity = hf.Ethnicity,
                 Race = hf.Race,
                 Gender = Convert.ToString(hf.Gender),

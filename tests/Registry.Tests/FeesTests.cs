@@ -62,7 +62,7 @@ public class FeesTests
     [InlineData("FeeInpatient", "grdMSInpatient", "txtProcedure", "ClaimedAmount")]
     [InlineData("FeeServiceProvided", "grdMSFeeServiceProvided", "txtDiagnosis", "AmountClaimed")]
     [InlineData("FeePharmacy", "grdMSPharmacy", "txtDrugClassification", "AmountClaimed")]
-    public async Task The_list_pages_sorts_and_filters_the_patients_rows(string page, string grid, string filterBox, string amount)
+    public async Task The_list_sorts_filters_and_pages_the_patients_rows(string page, string grid, string filterBox, string amount)
     {
         Seed(page);
         var client = Site.Client(User);

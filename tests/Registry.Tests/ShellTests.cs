@@ -18,8 +18,11 @@ public class ShellTests
     [Fact]
     public async Task A_registry_user_lands_on_the_default_page_with_the_menus_of_their_roles()
     {
-        var (_, _, url) = await Site.Get(Site.Client("shelladmin"), "Default.aspx");
+        var (_, landing, url) = await Site.Get(Site.Client("shelladmin"), "Default.aspx");
         Assert.EndsWith("/Patients.aspx", url.AbsolutePath);
+        Assert.Contains("<a class=\"level1 selected\" href=\"Patients.aspx\">Patients</a>", landing);
+        Assert.Contains("<a class=\"level1\" href=\"Assessments.aspx\">Assessments</a>", landing);
+        Assert.Contains("ctl00_LabelBreadCrumb\">Patients > Patients<", landing);
 
         var (_, admin, _) = await Site.Get(Site.Client("shelladmin"), "ErrorPage.aspx?id=404");
         var (_, local, _) = await Site.Get(Site.Client("shelllocal"), "ErrorPage.aspx?id=404");
@@ -28,6 +31,17 @@ public class ShellTests
         Assert.Contains("Ann Admin", admin);
         Assert.Contains("MSSR System Administrator", admin);
         Assert.Contains("MSSR Local", local);
+    }
+
+    [Fact]
+    public async Task A_read_only_role_gets_the_page_with_its_inputs_disabled()
+    {
+        Site.User("shellreadonly", "Rita Readonly", (412, 2));
+        var (_, readOnly, _) = await Site.Get(Site.Client("shellreadonly"), "Patients.aspx");
+        var (_, local, _) = await Site.Get(Site.Client("shelllocal"), "Patients.aspx");
+        string NameBox(string html) => Regex.Match(html, "<input type=\"text\" name=\"ctl00\\$ContentPlaceHolder\\$txtNameSSN\"[^>]*>").Value;
+        Assert.Contains("disabled=\"disabled\"", NameBox(readOnly));
+        Assert.DoesNotContain("disabled", NameBox(local));
     }
 
     [Fact]

@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 [ValidationProperty("MonthYearString")]
-public class controls_MonthYearSelector : UserControl
+public partial class controls_MonthYearSelector : UserControl
 {
     protected Label lblMonthYear;
     protected DropDownList ddlMonth;

@@ -82,7 +82,7 @@ public partial class MSSR_Instruments_MSAssessmentTool : MSSRInstruments
     protected void btnUpdateHealthFactors_Click(object sender, EventArgs e)
     {
         // Returns sanitized user input as a string that is used in the UPDATE_SURVEY SP
-        txtHealthFactors.Text = MSSRInstrumentsManager.GetMSHealthFactorPreview(ssn);
+        txtHealthFactors.Text = MSSRInstrumentsManager.GetMSHealthFactorPreview(ssn) + CreateHealthFactor();
         // -------------------------
         //  Save Current Session
         // -------------------------
@@ -1392,7 +1392,7 @@ public partial class MSSR_Instruments_MSAssessmentTool : MSSRInstruments
         notePreview.Append("Height_Weight/FLOAT: Weight in Pounds ConvertToKilograms: " + (Convert.ToDouble(WeightGeneral.ToString()) * 0.45359237).ToString() + Environment.NewLine);
 
         notePreview.Append("Height_Weight/STRING: Patient Height Recorded: " + HeightTaken.ToString() + Environment.NewLine);
-        notePreview.Append("Height_Weight/STRING: Patient Height Recorded: " + WeightTaken.ToString() + Environment.NewLine);
+        notePreview.Append("Height_Weight/STRING: Patient Weight Recorded: " + WeightTaken.ToString() + Environment.NewLine);
 
         //Warning: ignores TEST/SIM VistA Date Format is Y2K38 limited.
         date = DateTime.Now.ToString().Split(new char[] { ' ' })[0].Split(new[] { '/' });

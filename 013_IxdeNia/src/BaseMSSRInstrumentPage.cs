@@ -440,6 +440,9 @@ public abstract class BaseMSSRInstrumentPage : System.Web.UI.Page
                 case "27trp":
                     r = Helpers.isString(Request.QueryString[s]);
                     break;
+                case "surveyid":
+                    r = Helpers.isInteger(Request.QueryString[s]);
+                    break;
                 case "useSession":
                     return true;
                 default:

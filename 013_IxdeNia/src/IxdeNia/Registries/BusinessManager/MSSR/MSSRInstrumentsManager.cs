@@ -16,7 +16,7 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
 {
     [Serializable()]
     [DataObjectAttribute]
-    public class MSSRInstrumentsManager : BaseBO
+    public partial class MSSRInstrumentsManager : BaseBO
     {
         private IxdeNia.Registries.BusinessManager.MDWS.EmrSvc _mssrService;
         private IxdeNia.Registries.BusinessManager.MDWS.FaultTO _faultTO;

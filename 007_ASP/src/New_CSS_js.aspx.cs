@@ -34,12 +34,13 @@ public partial class Patients : BasePage
     protected void grdMSPatients_Sorting(object sender, GridViewSortEventArgs e)
     {
         string onnot,eot,vamednow; 
-        Patients.SearchData temp = new Patients.SearchData();
+        Patients.SearchV temp = new Patients.SearchV();
         onnot = "Any";
         temp.Sta3n = 0;
         temp.Diagnosis = "All";
         temp.Gender = "All";
         eot = "All";
+        vamednow = "All";
         temp.MSScore1 = 0;
         temp.MSScore2 = 10;
         temp.Relapses = "All";
@@ -193,9 +194,19 @@ public partial class Patients : BasePage
                 }
             }
 
+            if (vamednow == "Assessment")
+            {
+                searchPatientQuery = searchPatientQuery.Where(eg => eg.LastAssessDate.HasValue);
+            }
+
+            if (vamednow == "NonAssessment")
+            {
+                searchPatientQuery = searchPatientQuery.Where(eg => eg.LastAssessDate.Equals(null));
+            }
+
             if (temp.Gender != "All")
             {
-                searchPatientQuery = searchPatientQuery.Where(eg => eg.Gender == temp.Gender);
+                searchPatientQuery = searchPatientQuery.Where(eg => eg.Gender.Equals(temp.Gender));
             }
 
             //Calculate EOT based on the last assessment date

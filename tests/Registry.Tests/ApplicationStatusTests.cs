@@ -23,8 +23,8 @@ public class ApplicationStatusTests
             Assert.Equal("/TermsConsent.aspx?id=1", url.PathAndQuery);
             Assert.Contains("Maintenance tonight", body);
 
-            (_, _, url) = await Site.Post(client, url, body, ("ButtonContinue", "Continue"));
-            Assert.EndsWith("/Patients.aspx", url.AbsolutePath);
+            var (_, _, response) = await WebFormPost.Click(client, url.PathAndQuery.TrimStart('/'), body, "ButtonContinue");
+            Assert.EndsWith("/Patients.aspx", response.RequestMessage.RequestUri.AbsolutePath);
         }
         finally
         {

@@ -181,34 +181,10 @@ public class ListsTests
         public string Name(string id) =>
             Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")\"").Groups[1].Value;
 
-        Dictionary<string, string> Fields()
-        {
-            var fields = new Dictionary<string, string>();
-            foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
-            {
-                string type = Attr(m.Value, "type"), name = Attr(m.Value, "name");
-                if (name != null && (type == "hidden" || type == "text"))
-                    fields[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
-            }
-            foreach (Match m in Regex.Matches(Html, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
-            {
-                var selected = Regex.Match(m.Groups[2].Value, "<option[^>]*selected[^>]*value=\"([^\"]*)\"");
-                var first = Regex.Match(m.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"");
-                fields[m.Groups[1].Value] = (selected.Success ? selected : first).Groups[1].Value;
-            }
-            return fields;
-        }
-
-        static string Attr(string tag, string name)
-        {
-            var m = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"");
-            return m.Success ? m.Groups[1].Value : null;
-        }
-
         /// <summary>Posts the form back with the given controls (by ID) set; returns the answer.</summary>
         public async Task<HttpResponseMessage> Post(params (string id, string value)[] set)
         {
-            var fields = Fields();
+            var fields = WebFormPost.Fields(Html);
             foreach (var (id, value) in set)
                 fields[id.StartsWith("__") || id.Contains('$') ? id : Name(id)] = value;
             var action = WebUtility.HtmlDecode(Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);

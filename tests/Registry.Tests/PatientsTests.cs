@@ -2,6 +2,8 @@ using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
+using static Registry.Tests.WebFormPost;
+
 namespace Registry.Tests;
 
 /// <summary>The patient list (~/Patients.aspx) and its Excel export. Patients: ICNs 9051001-9051099, names PTLIST*.</summary>
@@ -31,30 +33,6 @@ public class PatientsTests
             Site.Exec($"DELETE FROM {table} WHERE \"PatientICN\" BETWEEN @a AND @b", ("a", fromIcn), ("b", toIcn));
     }
 
-    /// <summary>The page's form as the browser would post it: hidden fields, text boxes, checked radios, selected options.</summary>
-    static Dictionary<string, string> Form(string html)
-    {
-        var form = new Dictionary<string, string>();
-        foreach (Match m in Regex.Matches(html, @"<input\b[^>]*>"))
-        {
-            string Attr(string a) => Regex.Match(m.Value, a + "=\"([^\"]*)\"") is { Success: true } x ? WebUtility.HtmlDecode(x.Groups[1].Value) : null;
-            var type = Attr("type");
-            if (Attr("name") == null || type is "submit" or "image" or "button") continue;
-            if (type is "radio" or "checkbox" && !m.Value.Contains("checked")) continue;
-            form[Attr("name")] = Attr("value") ?? "";
-        }
-        foreach (Match s in Regex.Matches(html, "<select\\b[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
-        {
-            var options = Regex.Matches(s.Groups[2].Value, "<option\\b([^>]*)value=\"([^\"]*)\"");
-            var selected = options.FirstOrDefault(o => o.Groups[1].Value.Contains("selected")) ?? options.FirstOrDefault();
-            if (selected != null) form[s.Groups[1].Value] = WebUtility.HtmlDecode(selected.Groups[2].Value);
-        }
-        return form;
-    }
-
-    /// <summary>The full name of the control whose id ends the name, e.g. "ctl00$ContentPlaceHolder$btnGo".</summary>
-    static string Name(string html, string id) => Regex.Match(html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")\"").Groups[1].Value;
-
     static void Set(Dictionary<string, string> form, string html, string id, string value) => form[Name(html, id)] = value;
 
     static async Task<(HttpStatusCode status, string body, HttpResponseMessage response)> Post(HttpClient client, Dictionary<string, string> form)
@@ -67,7 +45,7 @@ public class PatientsTests
     {
         var (status, html, _) = await Site.Get(client, "Patients.aspx");
         Assert.Equal(HttpStatusCode.OK, status);
-        return (html, Form(html));
+        return (html, Fields(html));
     }
 
     static List<string> GridNames(string html) =>
@@ -105,7 +83,7 @@ public class PatientsTests
         Assert.Equal(new[] { "PTLISTF MATCH (1001)" }, GridNames(body));
         Assert.Contains("1  (Showing Records 1 - 1)", body);
 
-        form = Form(body);
+        form = Fields(body);
         Set(form, body, "txtNameSSN", "PTLIST-NOBODY");
         form[Name(body, "btnGo")] = "View Results";
         (status, body, _) = await Post(client, form);
@@ -131,7 +109,7 @@ public class PatientsTests
         Assert.Equal("PTLISTS A (2001)", GridNames(body).First());
         Assert.Contains("Page 1 of 2.", body);
 
-        form = Form(body);
+        form = Fields(body);
         form["__EVENTTARGET"] = Regex.Match(body, @"__doPostBack\((?:'|&#39;)([^'&]*grdMSPatients)").Groups[1].Value;
         form["__EVENTARGUMENT"] = "Sort$Age";
         (_, body, _) = await Post(client, form);
@@ -140,7 +118,7 @@ public class PatientsTests
         Assert.Equal("PTLISTS L (2012)", page1[0]);
         Assert.Equal("PTLISTS C (2003)", page1[9]);
 
-        form = Form(body);
+        form = Fields(body);
         form[Name(body, "btnNextPage")] = ">";
         (_, body, _) = await Post(client, form);
         Assert.Equal(new[] { "PTLISTS B (2002)", "PTLISTS A (2001)" }, GridNames(body));
@@ -165,7 +143,7 @@ public class PatientsTests
         var (_, body, _) = await Post(client, form);
         Assert.Equal(new[] { "PTLISTX ONE (3001)", "PTLISTX TWO (3002)" }, GridNames(body));
 
-        form = Form(body);
+        form = Fields(body);
         form[Name(body, "imgBtnExportToExcel") + ".x"] = "5";
         form[Name(body, "imgBtnExportToExcel") + ".y"] = "5";
         var (status, _, redirect) = await Post(client, form);
@@ -199,13 +177,13 @@ public class PatientsTests
         var (_, body, _) = await Post(client, form);
         Assert.Equal(new[] { "PTLISTA ASSESSED (4001)" }, GridNames(body));
 
-        form = Form(body);
+        form = Fields(body);
         form["__EVENTTARGET"] = Regex.Match(body, @"__doPostBack\((?:'|&#39;)([^'&]*grdMSPatients)").Groups[1].Value;
         form["__EVENTARGUMENT"] = "Sort$Age";
         (_, body, _) = await Post(client, form);
         Assert.Equal(new[] { "PTLISTA ASSESSED (4001)" }, GridNames(body));
 
-        form = Form(body);
+        form = Fields(body);
         form[Name(body, "imgBtnExportToExcel") + ".x"] = "5";
         form[Name(body, "imgBtnExportToExcel") + ".y"] = "5";
         var (_, _, redirect) = await Post(client, form);

@@ -62,22 +62,6 @@ public static class Site
                  "SELECT \"USER_ID\", @r, @i FROM \"dbo\".\"USERS\" WHERE \"USERNAME\" = @u", ("u", userName), ("r", role), ("i", institution));
     }
 
-    /// <summary>
-    /// A WebForms postback of the form in html (its hidden fields, e.g. __VIEWSTATE) with the given fields,
-    /// following redirects.
-    /// </summary>
-    public static async Task<(HttpStatusCode status, string body, Uri url)> Post(HttpClient client, Uri page, string html,
-        params (string name, string value)[] fields)
-    {
-        var form = System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
-            .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
-        foreach (var (name, value) in fields) form[name] = value;
-        using var response = await client.PostAsync(page, new FormUrlEncodedContent(form));
-        if ((int)response.StatusCode is >= 300 and < 400 && response.Headers.Location != null)
-            return await Get(client, new Uri(page, response.Headers.Location).ToString());
-        return (response.StatusCode, await response.Content.ReadAsStringAsync(), page);
-    }
-
     /// <summary>GET, following redirects with the same credentials (HttpClient would drop them).</summary>
     public static async Task<(HttpStatusCode status, string body, Uri url)> Get(HttpClient client, string path)
     {

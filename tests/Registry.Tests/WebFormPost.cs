@@ -42,7 +42,7 @@ public static class WebFormPost
         return m.Groups[1].Value.Replace('_', '$') + id;
     }
 
-    /// <summary>Posts the page back (following a redirect with the same credentials); set maps control IDs (or __EVENTTARGET-style names) to values.</summary>
+    /// <summary>Posts the page back (following redirects with the same credentials); set maps control IDs (or __EVENTTARGET-style names) to values.</summary>
     public static async Task<(HttpStatusCode status, string body, HttpResponseMessage response)> Post(
         HttpClient client, string path, string html, params (string id, string value)[] set)
     {
@@ -50,7 +50,7 @@ public static class WebFormPost
         foreach (var (id, value) in set)
             fields[id.StartsWith("__") ? id : id.EndsWith(".x") || id.EndsWith(".y") ? Name(html, id[..^2]) + id[^2..] : Name(html, id)] = value;
         var response = await client.PostAsync(path, new FormUrlEncodedContent(fields));
-        if ((int)response.StatusCode is >= 300 and < 400 && response.Headers.Location != null)
+        for (int hop = 0; hop < 10 && (int)response.StatusCode is >= 300 and < 400 && response.Headers.Location != null; hop++)
             response = await client.GetAsync(new Uri(response.RequestMessage.RequestUri, response.Headers.Location));
         return (response.StatusCode, await response.Content.ReadAsStringAsync(), response);
     }

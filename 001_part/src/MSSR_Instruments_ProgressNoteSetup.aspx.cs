@@ -46,6 +46,7 @@ public partial class MSSR_Instruments_ProgressNoteSetup : BaseMSSRInstrumentPage
 				{
 					// ==> User got here without picking an instrument type on page called "Assessment Forms"
 					Response.Redirect("Warning.aspx?err=4", false);
+					return;
 				}
 
 				if (!string.IsNullOrEmpty(this._mssrInstrumentManager.MssrServiceTo.PatientLocationId))

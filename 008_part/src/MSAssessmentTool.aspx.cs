@@ -1021,7 +1021,7 @@ public partial class MSSR_Instruments_MSAssessmentTool : MSSRInstruments
     ///    field
     /// </summary>
     /// <returns>string representation of the preview </returns>
-    public string GetNotePreviewText()
+    public override string GetNotePreviewText()
     {
         // notePreview StringBuilder that will be returned from this method
         StringBuilder notePreview = new StringBuilder();

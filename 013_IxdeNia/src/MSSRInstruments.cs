@@ -53,7 +53,7 @@ public abstract class MSSRInstruments : BaseMSSRInstrumentPage
         public string SessionId { get; set; }
         public string SurveyStatus { get; set; }
         public DateTime LastActivity { get; set; }
-        /// <summary>The note and health factors as last previewed: the note that submitting writes.</summary>
+        /// <summary>The note and health factors as last previewed; submitting writes the note of the answers submitted.</summary>
         public string NotePreview { get; set; }
         public string HealthFactors { get; set; }
     }
@@ -241,9 +241,16 @@ public abstract class MSSRInstruments : BaseMSSRInstrumentPage
         return null;
     }
 
+    /// <summary>The note of the page's answers: what MS_SURVEY.NOTE_PREVIEW holds and submitting writes.</summary>
+    public abstract string GetNotePreviewText();
+
     protected void SaveSurveyData(SaveType saveType)
     {
         MSSRServiceTO serviceTo = ServiceTo;
+        if (saveType == SaveType.Complete)
+        {
+            CurrentSession.NotePreview = GetNotePreviewText();
+        }
         string status = saveType == SaveType.Complete ? "COMPLETE" : "DRAFT";
         ucSelectedMedicationsDataSet = getSelectedMedicationsHiddenField();
         controls_corticosteroidsmedicationselection_ascx corticosteroids =

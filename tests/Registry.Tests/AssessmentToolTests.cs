@@ -14,7 +14,7 @@ namespace Registry.Tests;
 [Collection("Instruments")]
 public class AssessmentToolTests
 {
-    const string Launch7201 = "MSSR_Instruments/Default.aspx?q9gtw0=442&yiicf=10958&xqi4z=7201&jbPI0202=127.0.0.1&27trp=9200";
+    const string Launch = "MSSR_Instruments/Default.aspx?q9gtw0=442&yiicf=10958&jbPI0202=127.0.0.1&27trp=9200&xqi4z=";
     const string Ssn = "666127201";
     const int Icn = 1012720100;
 
@@ -48,11 +48,11 @@ public class AssessmentToolTests
     }
 
     /// <summary>From the launch through the progress note setup (a new visit at the MS clinic) to the tool.</summary>
-    static async Task<Browser> OpenTool(string user)
+    static async Task<Browser> OpenTool(string user, string dfn = "7201", string ssn = Ssn)
     {
         var browser = new Browser(user);
-        await browser.Get(Launch7201);
-        await browser.Post(new() { ["TextBoxSSNConfirm"] = Ssn }, button: "btnStartAssessment");
+        await browser.Get(Launch + dfn);
+        await browser.Post(new() { ["TextBoxSSNConfirm"] = ssn }, button: "btnStartAssessment");
         await browser.Post(new() { ["DropDownListNoteTitleId"] = "1501" }, eventTarget: "DropDownListNoteTitleId");
         await browser.Post(new() { ["RadioButtonListEncounterType"] = "3" }, eventTarget: "RadioButtonListEncounterType$3");
         await browser.Post(new() { ["DropDownListUnscheduleNewVisitLocation"] = "57" }, button: "ButtonContinue");
@@ -158,19 +158,21 @@ public class AssessmentToolTests
     {
         FreshData();
         var browser = await OpenTool("tool_rw");
-        await browser.Post(Answers(("txtQ12", "4")), button: "btnUpdateNotePreview");
-        await browser.Post(new(), button: "btnSubmitSurvey");
+        // The note is that of the answers submitted, not of the last preview.
+        await browser.Post(Answers(("txtQ12", "2")), button: "btnUpdateNotePreview");
+        await browser.Post(new() { ["txtQ12"] = "4" }, button: "btnSubmitSurvey");
         int id = SurveyId(browser);
         var note = Regex.Match(browser.Text("LabelNotificationMessage"), @"\(note (\d+)\)");
         Assert.True(note.Success, browser.Text("LabelNotificationMessage"));
 
         using (var conn = Site.Db())
-        using (var cmd = new NpgsqlCommand("SELECT \"SURVEY_STATUS\", \"NOTE_IEN\", \"Q12\" FROM \"dbo\".\"MS_SURVEY\" WHERE \"SURVEY_ID\" = @i", conn))
+        using (var cmd = new NpgsqlCommand("SELECT \"SURVEY_STATUS\", \"NOTE_IEN\", \"Q12\", \"NOTE_PREVIEW\" FROM \"dbo\".\"MS_SURVEY\" WHERE \"SURVEY_ID\" = @i", conn))
         {
             cmd.Parameters.AddWithValue("i", id);
             using var row = cmd.ExecuteReader();
             Assert.True(row.Read());
             Assert.Equal(("COMPLETE", note.Groups[1].Value, "4"), (row.GetString(0), row.GetString(1), row.GetString(2)));
+            Assert.Contains("Q12/INTEGER: Relapses(number): 4", row.GetString(3));
         }
 
         var written = XDocument.Load(Path.Combine(Site.Root, "out/site/App_Data/ClinicalRecord/notes.xml")).Root!
@@ -179,6 +181,15 @@ public class AssessmentToolTests
             (string)written.Attribute("title"), (string)written.Attribute("closed")));
         Assert.StartsWith("57;", (string)written.Attribute("encounter"));
         Assert.Contains("|Q12/INTEGER: Relapses(number): 4|", written.Value);
+    }
+
+    [Fact]
+    public async Task A_patient_with_a_pseudo_SSN_is_saved()
+    {
+        FreshData();
+        var browser = await OpenTool("tool_rw", "7203", "666127203P");
+        await browser.Post(Answers(), button: "btnSaveSurveyDraft");
+        Assert.Equal(1, Scalar("SELECT count(*) FROM \"dbo\".\"MS_SURVEY\" WHERE \"SURVEY_ID\" = @i AND \"PATIENT_SSN\" = '666127203P'", ("i", SurveyId(browser))));
     }
 
     [Fact]

@@ -35,6 +35,12 @@ public class InstrumentTests
         Assert.EndsWith("/MSSR_Instruments/Default.aspx", browser.Url.AbsolutePath);
         Assert.Contains("The SSN entered does not match this patient.", browser.Html);
 
+        // The note setup before the SSN is confirmed: the warning page.
+        var unconfirmed = new Browser("instr_launch");
+        await unconfirmed.Get(Launch7201);
+        await unconfirmed.Get("MSSR_Instruments/ProgressNoteSetup.aspx");
+        Assert.Equal("/MSSR_Instruments/Warning.aspx?err=4", unconfirmed.Url.PathAndQuery);
+
         await browser.Post(new() { ["TextBoxSSNConfirm"] = "666-12-7201" }, button: "btnStartAssessment");
         Assert.EndsWith("/MSSR_Instruments/ProgressNoteSetup.aspx", browser.Url.AbsolutePath);
         Assert.Contains("INSTRUMENT,PATIENT ONE", browser.Html);

@@ -38,6 +38,8 @@ http {
   server {
     listen 127.0.0.1:$WEB_PORT;
     root $site;
+    # The encoding the pages are written in (Web.config's globalization), declared with each response.
+    charset utf-8;
     location / {
       index Default.aspx;
       fastcgi_pass 127.0.0.1:$FASTCGI_PORT;

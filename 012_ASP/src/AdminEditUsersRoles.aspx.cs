@@ -420,6 +420,7 @@ public partial class AdminEditUsersRoles : BasePage
         UsersManager manager = new UsersManager();
         int recordCount = manager.SelectListUsersVISNsCount(HiddenFieldRegistryName.Value, "", "", 0, 0);
         GridViewUserRoles.PageSize = recordCount;
+        GridViewUserRoles.PageIndex = 0;
         GridViewUserRoles.DataBind();
 
         PrepareGridViewForExport(GridViewUserRoles);

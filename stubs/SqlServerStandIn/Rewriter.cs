@@ -474,6 +474,14 @@ sealed class Rewriter
         _ => "CAST(EXTRACT(" + part + " FROM " + x + ") AS int)"
     };
 
+    /// <summary>CAST(x AS ty); to an integer type T-SQL truncates where PostgreSQL rounds, so a number is truncated first.</summary>
+    string CastTo(string x, (int f, int t) a, string ty)
+    {
+        bool number = ty is "integer" or "bigint" or "smallint" && !IsUntypedArg(a)
+            && !(LastOfChain(a.f) is int c && c == a.t - 1 && cat.Kind(T[c].V) is "text" or "bool" or "int" or "bigint");
+        return "CAST(" + (number ? "TRUNC(CAST(" + x + " AS numeric))" : x) + " AS " + ty + ")";
+    }
+
     bool IsUntypedArg((int f, int t) a) => a.t - a.f == 1 && (T[a.f].K == TK.Str || (T[a.f].K == TK.Var && IsStrParam(T[a.f].V)));
 
     bool IntArg(int f, int t)
@@ -538,7 +546,7 @@ sealed class Rewriter
                     string ty = MapType(a[0].f, a[0].t), x = A(1);
                     if (a.Count > 2 && (ty == "text" || ty.StartsWith("varchar")) && Styles.TryGetValue(T[a[2].f].V, out var fmt))
                         r = "to_char(CAST(" + x + " AS timestamp), " + Lit(fmt) + ")";
-                    else r = "CAST(" + x + " AS " + ty + ")";
+                    else r = CastTo(x, a[1], ty);
                     break;
                 }
             case "cast":
@@ -550,7 +558,7 @@ sealed class Rewriter
                         else if (d == 0 && T[asAt].Is("as")) break;
                     }
                     if (asAt <= k + 1) return null;
-                    r = "CAST(" + Emit(k + 2, asAt) + " AS " + MapType(asAt + 1, m) + ")";
+                    r = CastTo(Emit(k + 2, asAt), (k + 2, asAt), MapType(asAt + 1, m));
                     break;
                 }
             case "datepart": r = DatePart(Part(a[0].f), Ts(1)); break;

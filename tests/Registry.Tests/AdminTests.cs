@@ -143,6 +143,14 @@ public class AdminTests
         string sheet = await response.Content.ReadAsStringAsync();
         Assert.Contains("adm_roles", sheet);
         Assert.Contains("VISN 19 / 442 Cheyenne", sheet);
+
+        // From the grid's second page the download still holds every role of the search.
+        Member("adm_rolepages", "Role Pages", (407, 1), (407, 2), (408, 1), (408, 2), (409, 1), (409, 2),
+            (410, 1), (410, 2), (411, 1), (411, 2), (412, 1), (412, 2));
+        page = await page.Post(("TextBoxSearchCriteria", "adm_rolepages"), ("ButtonSearch", " Search "));
+        page = await page.PostEvent("GridViewUserRoles", "Page$2", ("TextBoxSearchCriteria", "adm_rolepages"));
+        using var fromPage2 = await page.PostRaw(("TextBoxSearchCriteria", "adm_rolepages"), ("ButtonDownloadToExcel", "Download To Excel"));
+        Assert.Equal(12, Regex.Matches(await fromPage2.Content.ReadAsStringAsync(), ">adm_rolepages<").Count);
     }
 
     static string[] Roles(int userId)
@@ -162,26 +170,43 @@ public class AdminTests
     {
         DeleteMedications();
         var client = Site.Client(Admin);
+        using (var response = await client.GetAsync("AdminAddEditMedications.aspx"))
+        {
+            Assert.Equal("utf-8", response.Content.Headers.ContentType?.CharSet);
+            Assert.Contains("These are \u201cExtensions\u201d", await response.Content.ReadAsStringAsync());
+        }
         var page = await WebForm.Get(client, "AdminAddEditMedications.aspx");
+        // "Adverse events" posts back and opens its sub-reasons: an intolerance and two adverse events are chosen.
+        string adverse = page.ReasonCheckBox(2), row = adverse[..adverse.LastIndexOf('$')];
+        page = await page.Post((adverse, "on"), ("__EVENTTARGET", adverse), ("__EVENTARGUMENT", ""));
+        page = await page.Post((row + "$rdbListReasonStoppedSubListIntolerance", "7"), (row + "$chkbxLstReasonStoppedAdverse$0", "9"),
+            (row + "$chkbxLstReasonStoppedAdverse$2", "11"), ("btnAddNewMedicationAndReasonStopped", "Add"));
+        Assert.Equal(new[] { "7", "9", "11" }, CheckedIn(page, row));  // no name: not added, the choices stay
         page = await page.Post(("txtNewMedicationName", "AdmTestMed"), ("txtNewMedicationHealthFactor", "ADM TEST HF"),
             (page.ReasonCheckBox(1), "on"), ("btnAddNewMedicationAndReasonStopped", "Add"));
         Assert.Contains("A medication with the name \"AdmTestMed\" added.", page.Text);
         int id = MedicationId("AdmTestMed");
-        Assert.Equal(new[] { 1 }, Reasons(id));
+        Assert.Equal(new[] { 1, 2, 7, 9, 11 }, Reasons(id));
 
         page = await page.PostImage(page.RowControl("AdmTestMed", "imgBtnUpdateMedications"));
         Assert.Equal("AdmTestMed", page.Value("txtNewMedicationName"));
+        Assert.Equal(new[] { "7", "9", "11" }, CheckedIn(page, row));
         page = await page.Post(("txtNewMedicationName", "AdmTestMed2"), (page.ReasonCheckBox(1), null),
-            (page.ReasonCheckBox(3), "on"), ("btnUpdateMedicationAndReasonStopped", "Update"));
+            (page.ReasonCheckBox(3), "on"), (row + "$chkbxLstReasonStoppedAdverse$0", null), ("btnUpdateMedicationAndReasonStopped", "Update"));
         Assert.Contains("A medication with the name \"AdmTestMed2\" updated.", page.Text);
         Assert.Equal(id, MedicationId("AdmTestMed2"));
-        Assert.Equal(new[] { 3 }, Reasons(id));
+        Assert.Equal(new[] { 2, 3, 7, 11 }, Reasons(id));
 
         page = await page.PostImage(page.RowControl("AdmTestMed2", "imgBtnDeleteMedications"));
         Assert.Equal(0, MedicationId("AdmTestMed2"));
         Assert.Empty(Reasons(id));
         Assert.DoesNotContain("AdmTestMed2", page.Html);
     }
+
+    /// <summary>The values of the checked inputs of a grid row's sub-reasons.</summary>
+    static string[] CheckedIn(WebForm page, string row) =>
+        Regex.Matches(page.Html, $"<input[^>]*name=\"{Regex.Escape(row)}\\$(rdbListReasonStoppedSubListIntolerance|chkbxLstReasonStoppedAdverse)[^\"]*\"[^>]*>").Select(m => m.Value)
+            .Where(tag => tag.Contains("checked=\"checked\"")).Select(tag => Regex.Match(tag, "value=\"([^\"]*)\"").Groups[1].Value).ToArray();
 
     static int[] Reasons(int medicationId)
     {

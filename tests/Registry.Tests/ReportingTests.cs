@@ -72,7 +72,7 @@ public class ReportingTests
         Assert.Contains("Under Construction", body);
     }
 
-    /// <summary>Two stations; three patients (two at 996) with their assessments; a year of pharmacy cost; a prosthetic.</summary>
+    /// <summary>Two stations; three patients (two at 996) with their assessments; a year of pharmacy cost (shown in whole dollars, cut); a prosthetic.</summary>
     static void PutData()
     {
         Site.Exec("INSERT INTO \"dbo\".\"STD_INSTITUTION\" (\"ID\", \"STATIONNUMBER\", \"VISTANAME\", \"NAME\") VALUES " +
@@ -86,7 +86,7 @@ public class ReportingTests
                   "(9106001, 996, '99', 'RPTDRUG EAST'), (9106002, 996, '99', 'RPTDRUG EAST'), (9106003, 997, '98', 'RPTDRUG WEST')");
         Site.Exec("INSERT INTO \"MSSR\".\"MSSR_HF_Condensed\" (\"PatientICN\", \"Sta3n\") VALUES " +
                   "(9106001, 996), (9106001, 996), (9106002, 996), (9106003, 997)");
-        Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_PHARMACY_RPT\" (\"Years\", \"TotCost\") VALUES (1901, 1234)");
+        Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_PHARMACY_RPT\" (\"Years\", \"TotCost\") VALUES (1901, 1234.75)");
         Site.Exec("INSERT INTO \"MSSRE\".\"VW_PROSTHETICS_PIE\" (\"Prosthetic\", \"TotalCount\") VALUES ('RPTPRS', 5)");
     }
 

@@ -18,6 +18,11 @@ public partial class MSSR_Instruments_MSATNoVIA : System.Web.UI.Page
 
     protected void btnRefreshAttempt_Click(object sender, EventArgs e)
     {
+        determineRefreshButtonVisibility();
+        if (!this.btnRefreshAttempt.Visible)
+        {
+            return;
+        }
         string qs = "q9gtw0=" + Session["SiteCode"].ToString()
             + "&yiicf=" + Session["DUZ"].ToString()
             + "&xqi4z=" + Session["DFN"].ToString()

@@ -69,6 +69,10 @@ public partial class MSSR_Instruments_ProgressNoteSetup : System.Web.UI.Page
                         Session["MSSAssessmentObjectType"] = MS_Instruments_Base.greMSSR_InstrumentObjectTypes.ManagementProgressNote;
                         Response.Redirect("~/MSSR_Instruments/ProgressNoteWrapper.aspx");
                         break;
+                    case 2:
+                        Session["MSSAssessmentObjectType"] = MS_Instruments_Base.greMSSR_InstrumentObjectTypes.ManagementProgressNote;
+                        Response.Redirect("~/MSSR_Instruments/ProgressNoteWrapper.aspx");
+                        break;
                     case 3:
                         Session["NoteEncounterID"] = DropDownListUnscheduleNewVisitLocation.SelectedValue;
                         Session["NoteEncounterDescription"] = DropDownListUnscheduleNewVisitLocation.SelectedItem.Text;

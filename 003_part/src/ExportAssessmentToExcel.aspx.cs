@@ -57,7 +57,8 @@ public partial class Export_ExportAssessmentToExcel : System.Web.UI.Page
         }
         catch (Exception ex) when (!(ex is System.Threading.ThreadAbortException))
         {
-            Response.Write(ex.ToString());
+            System.Diagnostics.Trace.TraceError(ex.ToString());
+            Response.Write("An error occurred while exporting the data.");
         }
     }
     protected void grdMSAssessments_RowDataBound(object sender, GridViewRowEventArgs e)

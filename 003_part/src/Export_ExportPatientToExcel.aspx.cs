@@ -62,6 +62,10 @@ using IxdeNia.Registries.BusinessManager.Utilities;
                 Response.Write(stringWrite.ToString());
                 Response.End();
             }
+            catch (System.Threading.ThreadAbortException)
+            {
+                throw;
+            }
             catch (Exception ex)
             {
                 Logging.WriteLogToFile("Failure in ExportPatientToExcel PageLoad: " + ex.Message);
@@ -72,12 +76,9 @@ using IxdeNia.Registries.BusinessManager.Utilities;
         protected void grdMSPatients_RowDataBound(object sender, GridViewRowEventArgs e)
         {
             CultureInfo ci = System.Globalization.CultureInfo.InvariantCulture;
-            foreach (GridViewRow row in grdMSPatients.Rows)
+            if (e.Row.RowType == DataControlRowType.Header)
             {
-                if (row.RowType == DataControlRowType.DataRow && row.RowType == DataControlRowType.Header)
-                {
-                    e.Row.CssClass = "locked";
-                }
+                e.Row.CssClass = "locked";
             }
         }
 

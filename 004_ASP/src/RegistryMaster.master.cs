@@ -84,7 +84,7 @@ public partial class RegistryMaster : System.Web.UI.MasterPage
             MSSR_UPDATED_DATE refreshDate = m_Dcx.MSSR_UPDATED_DATEs.FirstOrDefault();
             if (refreshDate != null && refreshDate.UpdateDt != null)
             {
-                if (refreshDate.UpdateDt.ToShortDateString() != "1/1/1900")
+                if (refreshDate.UpdateDt.Date != new DateTime(1900, 1, 1))
                 {
                     lblDataRefreshDate.Text = refreshDate.UpdateDt.ToString();
                 }

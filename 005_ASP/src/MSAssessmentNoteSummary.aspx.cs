@@ -70,7 +70,7 @@ public partial class MSSR_Instruments_MSAssessmentNoteSummary : System.Web.UI.Pa
         string str2 = item.Item2.ToString();
         string str5 = QueryString.Encrypt("event=Return&patient=" + ((Tuple<string, string>)Session["PatientSelected"]).Item1.ToString() + "&instance=" + target + "&location=" + text + "&module=1", false);
         string url = string.Concat(new object[] { OAndDApplicationURL.URL, "?return=", str, "&location=", str2, "&module=", 1, "&done=true&application=2&registry=70&patient=", ((Tuple<string, string>)base.Session["PatientSelected"]).Item1 });
-        string str4 = QueryString.Encrypt("event=Return&patient=" + ((Tuple<string, string>)Session["PatientSelected"]).Item1.ToString() + "&instance=" + text + "&location=" + text + "&module=1", false);
+        string str4 = QueryString.Encrypt("event=Return&patient=" + ((Tuple<string, string>)Session["PatientSelected"]).Item1.ToString() + "&instance=" + target + "&location=" + text + "&module=1", false);
         string str3 = base.ResolveUrl("~/MSSR_Instruments/MSAssessmentOutput.aspx?return=" + str4);
         url = str3;
         base.Session.Remove("Return");

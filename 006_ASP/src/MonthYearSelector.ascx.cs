@@ -57,6 +57,7 @@ public partial class controls_MonthYearSelector : UserControl
             string year = "";
             int number;
 
+            value = value ?? "";
             if (value.Split('/').Length == 2)
             {
                 month = value.Split('/')[0];
@@ -104,7 +105,7 @@ public partial class controls_MonthYearSelector : UserControl
             }
             else if (value.Length == 4)
             {
-                if (int.TryParse(value, out number) && number > 1900 && number <= DateTime.Now.Year)
+                if (int.TryParse(value, out number) && number >= 1900 && number <= DateTime.Now.Year)
                 {
                     ddlYear.SelectedValue = number.ToString();
                 }
@@ -120,7 +121,7 @@ public partial class controls_MonthYearSelector : UserControl
 
             if (!recognized)
             {
-                lblDBValue.Text = "Unrecognized date value: " + value;
+                lblDBValue.Text = "Unrecognized date value: " + Server.HtmlEncode(value);
                 lblDBValue.Visible = true;
             }
         }

@@ -62,7 +62,10 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
         {
             PatientICN = Request.QueryString["patientIcn"];
             txtPatientICN.Text = PatientICN;
-            txtPatientName.Text = PatientName;
+            if (!IsPostBack)
+            {
+                txtPatientName.Text = PatientName;
+            }
             foundRequestVar = true;
         }
 
@@ -138,6 +141,8 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
     {
         txtProcedure.Text = "";
         txtPatientICN.Text = "";
+        txtPatientName.Text = "";
+        HiddenFieldCurrentPageNumber.Value = "0";
         calVendorInvoiceDateFrom.Text = "";
         calVendorInvoiceDateTo.Text = "";
         filterData();
@@ -180,7 +185,7 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
 
     protected void imgBtnExportToExcel_Click(object sender, ImageClickEventArgs e)
     {
-        string filename = "Inpatient_Export_" + DateTime.Now.ToLocalTime() + ".xls";
+        string filename = "Inpatient_Export_" + DateTime.Now.ToLocalTime().ToString("yyyyMMdd_HHmmss") + ".xls";
         ExportToExcel(grdMSInpatient, filename);
     }
     #endregion
@@ -250,16 +255,16 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
 
               if(!String.IsNullOrEmpty(Procedure))
             {
-                prtcpnts = prtcpnts.AsQueryable().Where(eg => eg.Procedure.ToLower().Contains(Procedure.ToLower()) || eg.Diagnosis.ToLower().Contains(Procedure.ToLower()));
+                prtcpnts = prtcpnts.AsQueryable().Where(eg => (eg.Procedure != null && eg.Procedure.ToLower().Contains(Procedure.ToLower())) || (eg.Diagnosis != null && eg.Diagnosis.ToLower().Contains(Procedure.ToLower())));
             }
 
             if (VendorInvoiceDateFrom != "" && VendorInvoiceDateTo != "")
             {
 
                 DateTime dtTreatmentFromDate = Convert.ToDateTime(VendorInvoiceDateFrom);
-                DateTime dtTreatmentToDate = Convert.ToDateTime(VendorInvoiceDateTo);
+                DateTime dtTreatmentToDate = Convert.ToDateTime(VendorInvoiceDateTo).AddDays(1);
 
-                prtcpnts = prtcpnts.AsQueryable().Where(eg => eg.TreatmentFromDate >= dtTreatmentFromDate && eg.TreatmentFromDate <= dtTreatmentToDate);
+                prtcpnts = prtcpnts.AsQueryable().Where(eg => eg.TreatmentFromDate >= dtTreatmentFromDate && eg.TreatmentFromDate < dtTreatmentToDate);
 
             }
 
@@ -348,16 +353,9 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
 
     protected void grdMSInpatient_RowDataBound(object sender, GridViewRowEventArgs e)
     {
-        foreach (GridViewRow r in grdMSInpatient.Rows)
+        if (e.Row.RowType == DataControlRowType.Header)
         {
-            if (r.RowType == DataControlRowType.DataRow)
-            {
-                if (r.RowType == DataControlRowType.Header)
-                {
-                    e.Row.CssClass = "locked";
-                }
-            }
-
+            e.Row.CssClass = "locked";
         }
 
 
@@ -476,13 +474,13 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
             prtcpnts = prtcpnts.OrderByDescending(P => P.VendorInvoiceDate);
             if(!String.IsNullOrEmpty(Procedure))
             {
-                prtcpnts = prtcpnts.AsQueryable().Where(eg => eg.Procedure.ToLower().Contains(Procedure.ToLower()) || eg.Diagnosis.ToLower().Contains(Procedure.ToLower()));
+                prtcpnts = prtcpnts.AsQueryable().Where(eg => (eg.Procedure != null && eg.Procedure.ToLower().Contains(Procedure.ToLower())) || (eg.Diagnosis != null && eg.Diagnosis.ToLower().Contains(Procedure.ToLower())));
             }
             if (VendorInvoiceDateFrom != "" && VendorInvoiceDateTo != "")
             {
                 DateTime dtTreatmentFromDate = Convert.ToDateTime(VendorInvoiceDateFrom);
-                DateTime dtTreatmentToDate = Convert.ToDateTime(VendorInvoiceDateTo);
-                prtcpnts = prtcpnts.AsQueryable().Where(eg => eg.TreatmentFromDate >= dtTreatmentFromDate && eg.TreatmentFromDate  <= dtTreatmentToDate);
+                DateTime dtTreatmentToDate = Convert.ToDateTime(VendorInvoiceDateTo).AddDays(1);
+                prtcpnts = prtcpnts.AsQueryable().Where(eg => eg.TreatmentFromDate >= dtTreatmentFromDate && eg.TreatmentFromDate  < dtTreatmentToDate);
 
             }
             if (!String.IsNullOrEmpty(PatientName))
@@ -602,6 +600,8 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
     {
         int pageIndex = Convert.ToInt32(HiddenFieldPageCount.Value);
         pageIndex--;
+        if (pageIndex < 0)
+            pageIndex = 0;
         HiddenFieldCurrentPageNumber.Value = pageIndex.ToString();
         filterData();
 
@@ -630,8 +630,8 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
         }
         else if (currentPageNumber == 1 && numberOfPages == 1)
         {
-            btnFirstPage.Enabled = false;
-            btnPrevPage.Enabled = false;
+            btnFirstPage.Enabled = true;
+            btnPrevPage.Enabled = true;
             btnNextPage.Enabled = false;
             btnLastPage.Enabled = false;
         }

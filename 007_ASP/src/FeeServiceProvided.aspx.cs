@@ -91,7 +91,10 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
         {
             PatientICN = Request.QueryString["patientIcn"];
             txtPatientICN.Text = PatientICN;
-            txtPatientName.Text = PatientName;
+            if (!IsPostBack)
+            {
+                txtPatientName.Text = PatientName;
+            }
 
             foundRequestVar = true;
         }
@@ -162,9 +165,11 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
     protected void btnClear_Click(object sender, EventArgs e)
     {
         txtDiagnosis.Text = "";
+        txtPatientName.Text = "";
         txtPatientICN.Text = "";
         calVendorInvoiceDateFrom.Text = "";
         calVendorInvoiceDateTo.Text = "";
+        HiddenFieldCurrentPageNumber.Value = "0";
 
         filterData();
     }
@@ -208,7 +213,7 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
 
     protected void imgBtnExportToExcel_Click(object sender, System.Web.UI.ImageClickEventArgs e)
     {
-        string filename = @"FeeServiceProvided_Export_" + DateTime.Now.ToLocalTime() + @".xls";
+        string filename = @"FeeServiceProvided_Export_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + @".xls";
         ExportToExcel(this.grdMSFeeServiceProvided, filename);
     }
 
@@ -279,9 +284,9 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
 
             if (!String.IsNullOrEmpty(Diagnosis))
             {
-                mssrFeeServices = mssrFeeServices.Where(eg => eg.DiagnosisLine1.ToLower().Contains(Diagnosis.ToLower())
-                                                            || eg.DiagnosisLine2.ToLower().Contains(Diagnosis.ToLower())
-                                                            || eg.DiagnosisLine3.ToLower().Contains(Diagnosis.ToLower()));
+                mssrFeeServices = mssrFeeServices.Where(eg => (eg.DiagnosisLine1 ?? "").ToLower().Contains(Diagnosis.ToLower())
+                                                            || (eg.DiagnosisLine2 ?? "").ToLower().Contains(Diagnosis.ToLower())
+                                                            || (eg.DiagnosisLine3 ?? "").ToLower().Contains(Diagnosis.ToLower()));
             }
 
             if (VendorInvoiceDateFrom != "" && VendorInvoiceDateTo != "")
@@ -362,12 +367,9 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
 
     protected void grdMSFeeServiceProvided_RowDataBound(object sender, GridViewRowEventArgs e)
     {
-        foreach (GridViewRow gvRow in grdMSFeeServiceProvided.Rows)
+        if (e.Row.RowType == DataControlRowType.Header)
         {
-            if (gvRow.RowType == DataControlRowType.DataRow && gvRow.RowType == DataControlRowType.Header)
-            {
-                e.Row.CssClass = "locked";
-            }
+            e.Row.CssClass = "locked";
         }
     }
 
@@ -484,9 +486,9 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
 
             if (!String.IsNullOrEmpty(Diagnosis))
             {
-                mssrFeeServices = mssrFeeServices.Where(eg => eg.DiagnosisLine1.ToLower().Contains(Diagnosis.ToLower())
-                                                            || eg.DiagnosisLine2.ToLower().Contains(Diagnosis.ToLower())
-                                                            || eg.DiagnosisLine3.ToLower().Contains(Diagnosis.ToLower()));
+                mssrFeeServices = mssrFeeServices.Where(eg => (eg.DiagnosisLine1 ?? "").ToLower().Contains(Diagnosis.ToLower())
+                                                            || (eg.DiagnosisLine2 ?? "").ToLower().Contains(Diagnosis.ToLower())
+                                                            || (eg.DiagnosisLine3 ?? "").ToLower().Contains(Diagnosis.ToLower()));
             }
 
             if (VendorInvoiceDateFrom != "" && VendorInvoiceDateTo != "")
@@ -633,8 +635,8 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
         else if (currentPageNumber == 1 && lastPage == 1)
         {
             //second and last page
-            btnFirstPage.Enabled = false;
-            btnPrevPage.Enabled = false;
+            btnFirstPage.Enabled = true;
+            btnPrevPage.Enabled = true;
             btnNextPage.Enabled = false;
             btnLastPage.Enabled = false;
         }

@@ -280,6 +280,9 @@ public partial class Lab : PageBase
                         grdMSLab.DataSource = displayTable;
                         grdMSLab.DataBind();
                         isTableEmpty = true;
+                        SetTotalNumberOfRecords(0);
+                        SetPageCount(0);
+                        this.UpdatePaging();
                     }
                     else
                     {

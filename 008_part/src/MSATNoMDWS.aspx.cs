@@ -19,6 +19,13 @@ public partial class MSSR_Instruments_MSATNoMDWS : System.Web.UI.Page
 
     protected void btnRefreshAttempt_Click(object sender, EventArgs e)
     {
+        if (Session["SiteCode"] == null || Session["DUZ"] == null || Session["DFN"] == null ||
+            Session["ServerIP"] == null || Session["ServerPort"] == null)
+        {
+            determineRefreshButtonVisibility();
+            return;
+        }
+
         // build params for Default.aspx
         string querystring = "q9gtw0=" + Session["SiteCode"].ToString() +
             "&yiicf=" + Session["DUZ"].ToString() +

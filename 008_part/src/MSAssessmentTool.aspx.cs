@@ -291,7 +291,7 @@ public partial class MSSR_Instruments_MSAssessmentTool : MSSRInstruments
                         }
                     }
                 }
-                if (rblQ6.SelectedValue == "1")  //no unknown choice on this question
+                if (surveyRow["Q6"].ToString().Equals("1"))  //no unknown choice on this question
                 {
                     rblQ6.SelectedValue = "";
                     txtQ6UnknownComment.Text = surveyRow["Q6Response"].ToString();
@@ -1050,14 +1050,14 @@ public partial class MSSR_Instruments_MSAssessmentTool : MSSRInstruments
         }
         else
         {
-            race = rblQ1.SelectedItem.Text;
+            race = (rblQ1.SelectedItem != null) ? rblQ1.SelectedItem.Text : "";
         }
 
         // Question 2 - Ethnicity
-        string ethnicity = rblQ2.SelectedItem.Text;
+        string ethnicity = (rblQ2.SelectedItem != null) ? rblQ2.SelectedItem.Text : "";
 
         // Question 3 - Gender 
-        string gender = rblQ3.SelectedItem.Text;
+        string gender = (rblQ3.SelectedItem != null) ? rblQ3.SelectedItem.Text : "";
 
         #region Q7 "If you do have MS, NMO, or CIS, how/when were you first diagnosed?
         // Question 7
@@ -1249,32 +1249,32 @@ public partial class MSSR_Instruments_MSAssessmentTool : MSSRInstruments
             {
                 if (Int32.TryParse(qigSelection.Rows[2]["OFFERED"].ToString(), out questionvalue2))
                 {
-                                if (questionvalue + questionvalue2 == 4)
+                                if (questionvalue == 1 && questionvalue2 == 3)
                                 {
                                     qigMedName = "1: Gamunex-C; 3: IVIG";
                                     qigOffered = 0; // this could be "offered") but truly "refused
                     }
-                    else if (questionvalue + questionvalue2 == 3)
+                    else if (questionvalue == 1 && questionvalue2 == 2)
                     {
                                     qigMedName = "1: Gamunex-C; 3: IVIG";
                                     qigOffered = 1; // this could be "offered") but truly "refused
                     }
-                                else if (questionvalue + questionvalue2 == 5)
+                                else if (questionvalue == 2 && questionvalue2 == 3)
                                 {
                                     qigMedName = "2: Gammagard; 3: IVIG";
                                     qigOffered = 0; // this could be "offered") but truly "refused
                     }
-                                else if (questionvalue + questionvalue2 == 4)
+                                else if (questionvalue == 2 && questionvalue2 == 2)
                     {
                                     qigMedName = "2: Gammagard; 3: IVIG";
                                     qigOffered = 1; // this could be "offered") but truly "refused
                     }
-                                else if (questionvalue + questionvalue2 == 6)
+                                else if (questionvalue == 3 && questionvalue2 == 3)
                     {
                                     qigMedName = "3: IVIG";
                                     qigOffered = 0; // this could be "offered") but truly "refused
                     }
-                                else if (questionvalue + questionvalue2 == 5)
+                                else if (questionvalue == 3 && questionvalue2 == 2)
                     {
                                     qigMedName = "3: IVIG";
                                     qigOffered = 1; // this could be "offered") but truly "refused
@@ -1328,7 +1328,7 @@ public partial class MSSR_Instruments_MSAssessmentTool : MSSRInstruments
         notePreview.Append("Q1/BOOLEAN: Race(pacific islander): " + (rblQ1.SelectedValue == "5").ToString() + Environment.NewLine);
         notePreview.Append("Q1/BOOLEAN: Race(unknown): " + (rblQ1.SelectedValue == "9").ToString() + Environment.NewLine);
         
-        notePreview.Append("Q2/STRING: Ethnicity(name): " + ((rblQ2.SelectedValue == "1") ? "Unknown" : ethnicity) + Environment.NewLine);
+        notePreview.Append("Q2/STRING: Ethnicity(name): " + ethnicity + Environment.NewLine);
         notePreview.Append("Q2/Boolean: Ethnicity(hispanic): " + (rblQ2.SelectedValue == "1").ToString() + Environment.NewLine);
         notePreview.Append("Q2/BOOLEAN: Ethnicity(non-hispanic): " + (rblQ2.SelectedValue == "2").ToString() + Environment.NewLine);
 

@@ -347,7 +347,7 @@ public partial class DefaultReporting : BasePage
         }
 
 
-        if (Med.Contains("INTERFERON BETA-1A"))
+        if (Med.ToUpper().Contains("INTERFERON BETA-1A"))
         {
             return "INTERFERON BETA-1A";
         }
@@ -415,6 +415,7 @@ public partial class DefaultReporting : BasePage
         String UglyOrigialName = string.Empty;
         String replacementName = string.Empty;
         UglyOrigialName = e.SeriesItem.Label.TextBlock.Text;
+        replacementName = UglyOrigialName;
 
         if (UglyOrigialName.Contains("NO MED FOUND"))
         {
@@ -428,9 +429,9 @@ public partial class DefaultReporting : BasePage
         {
             replacementName = "FINGOLIMOD";
         }
-        else if (UglyOrigialName.Contains("DIMETHLYL FUMERATE"))
+        else if (UglyOrigialName.Contains("DIMETHYL FUMERATE"))
         {
-            replacementName = "DIMETHLYL FUMERATE";
+            replacementName = "DIMETHYL FUMERATE";
         }
         else if (UglyOrigialName.Contains("GLATIRAMER"))
         {

@@ -263,7 +263,7 @@ public partial class Pharmacy : System.Web.UI.Page
     protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
     {
         // Reloads result in grid with newly selected per page count
-        this.ViewState["PageSize"] = "10";
+        this.ViewState["PageSize"] = ((DropDownList)sender).SelectedValue;
         this.btnGo_Click(sender, e);
     }
 
@@ -486,7 +486,7 @@ public partial class Pharmacy : System.Web.UI.Page
         string filename = "MSPharmacy - ExportExcel.xlsx";
         Response.ClearContent();
         Response.Buffer = true;
-        Response.AddHeader("content-disposition", "attachment; filename=" + filename + "");
+        Response.AddHeader("content-disposition", "attachment; filename=\"" + filename + "\"");
         Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
         grdMSPharmacy.AllowPaging = false;
         grdMSPharmacy.DataBind();
@@ -494,7 +494,8 @@ public partial class Pharmacy : System.Web.UI.Page
         PopulateDummyGeneratedCasesToGrid(filename);
 
         Response.Flush();
-        Response.End();
+        Response.SuppressContent = true;
+        HttpContext.Current.ApplicationInstance.CompleteRequest();
 
         grdMSPharmacy.AllowPaging = true;
         grdMSPharmacy.DataBind();
@@ -531,6 +532,13 @@ public partial class Pharmacy : System.Web.UI.Page
 
             sda.Fill(dt);
 
+            string[] headers = { "PatientICN", "PatientName", "ActionDate", "ActionStatus", "DrugClassCode", "DrugClassification", "LocalDrugNameWithDose", "PatientType", "Sta3n", "Race", "Ethnicity" };
+            for (int col = 0; col < headers.Length; col++)
+            {
+                sl.SetCellValue(UserRow, UserCol + col, headers[col]);
+            }
+            UserRow += 1;
+
             if (dt.Rows.Count > 0)
             {
                 for (int row = 0; row < dt.Rows.Count; row++)
@@ -544,6 +552,8 @@ public partial class Pharmacy : System.Web.UI.Page
                     sl.SetCellValue(UserRow, UserCol + 6, Convert.ToString(dt.Rows[row]["LocalDrugNameWithDose"]));
                     sl.SetCellValue(UserRow, UserCol + 7, Convert.ToString(dt.Rows[row]["PatientType"]));
                     sl.SetCellValue(UserRow, UserCol + 8, Convert.ToString(dt.Rows[row]["Sta3n"]));
+                    sl.SetCellValue(UserRow, UserCol + 9, Convert.ToString(dt.Rows[row]["Race"]));
+                    sl.SetCellValue(UserRow, UserCol + 10, Convert.ToString(dt.Rows[row]["Ethnicity"]));
 
 
                     UserRow += 1;
@@ -557,7 +567,7 @@ public partial class Pharmacy : System.Web.UI.Page
             Response.ClearContent();
             Response.Buffer = true;
             //Output file name
-            Response.AddHeader("content-disposition", "attachment; filename=" + filename + "");
+            Response.AddHeader("content-disposition", "attachment; filename=\"" + filename + "\"");
             Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
 
             //Generate and transfer data to excel file stream
@@ -567,7 +577,9 @@ public partial class Pharmacy : System.Web.UI.Page
         catch (Exception ex)
         {
             ExceptionLogger.HandleException(ex);
-
+            Response.ClearHeaders();
+            Response.ClearContent();
+            throw;
         }
     }
 

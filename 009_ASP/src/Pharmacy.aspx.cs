@@ -66,7 +66,10 @@ public partial class Pharmacy : BasePage
         {
             PatientICN = Request.QueryString["patientIcn"];
             txtPatientICN.Text = PatientICN;
-            txtPatientName.Text = PatientName;
+            if (!IsPostBack)
+            {
+                txtPatientName.Text = PatientName;
+            }
             foundRequestVar = true;
         }
 
@@ -144,6 +147,7 @@ public partial class Pharmacy : BasePage
     protected void btnClear_Click(object sender, EventArgs e)
     {
         txtDrugClassification.Text = "";
+        txtPatientName.Text = "";
         txtPatientICN.Text = "";
         calActionDateFrom.Text = "";
         calActionDateTo.Text = "";
@@ -190,7 +194,7 @@ public partial class Pharmacy : BasePage
     protected void imgBtnExportToExcel_Click(object sender, ImageClickEventArgs e)
     {
 
-        string filename = "Pharmacy_Export_" + System.DateTime.Now.ToLocalTime() + ".xls";
+        string filename = "Pharmacy_Export_" + System.DateTime.Now.ToLocalTime().ToString("yyyyMMdd_HHmmss", CultureInfo.InvariantCulture) + ".xls";
         ExportToExcel(grdMSPharmacy, filename);
     }
 
@@ -267,11 +271,11 @@ public partial class Pharmacy : BasePage
             if (ActionDateFrom != "" && ActionDateTo != "")
             {
                 DateTime dtActionDateFrom = Convert.ToDateTime(ActionDateFrom);
-                DateTime dtActionDateTo = Convert.ToDateTime(ActionDateTo);
+                DateTime dtActionDateTo = Convert.ToDateTime(ActionDateTo).AddDays(1);
 
                 results = results.AsQueryable()
                          .Where(eg => eg.ActionDate >= dtActionDateFrom &&
-                                      eg.ActionDate <= dtActionDateTo);
+                                      eg.ActionDate < dtActionDateTo);
             }
 
             if (!string.IsNullOrEmpty(PatientName))
@@ -347,17 +351,9 @@ public partial class Pharmacy : BasePage
     {
         System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.InvariantCulture;
 
-        foreach (GridViewRow gr in grdMSPharmacy.Rows)
+        if (e.Row.RowType == DataControlRowType.Header)
         {
-            if (gr.RowType == DataControlRowType.DataRow)
-            {
-
-                if (gr.RowType == DataControlRowType.Header)
-                {
-                    e.Row.CssClass = "locked";
-                }
-
-            }
+            e.Row.CssClass = "locked";
         }
     }
 
@@ -484,11 +480,11 @@ public partial class Pharmacy : BasePage
             if (ActionDateFrom != "" && ActionDateTo != "")
             {
                 DateTime dtActionDateFrom = Convert.ToDateTime(ActionDateFrom);
-                DateTime dtActionDateTo = Convert.ToDateTime(ActionDateTo);
+                DateTime dtActionDateTo = Convert.ToDateTime(ActionDateTo).AddDays(1);
 
                 results = results.AsQueryable()
                          .Where(eg => eg.ActionDate >= dtActionDateFrom &&
-                                      eg.ActionDate <= dtActionDateTo);
+                                      eg.ActionDate < dtActionDateTo);
             }
 
             if (!string.IsNullOrEmpty(PatientName))
@@ -623,8 +619,8 @@ public partial class Pharmacy : BasePage
         }
         else if (iCurrentPageNumber == 1 && iTotalPages == 1)
         {
-            btnFirstPage.Enabled = false;
-            btnPrevPage.Enabled = false;
+            btnFirstPage.Enabled = true;
+            btnPrevPage.Enabled = true;
             btnNextPage.Enabled = false;
             btnLastPage.Enabled = false;
         }

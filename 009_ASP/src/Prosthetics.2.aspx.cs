@@ -224,7 +224,7 @@ public partial class Prosthetics : RegistriesBasePage
 
             if (m_blnDetailsNA == true)
             {
-                rowNumber = int.MaxValue - 1;
+                break;
             }
 
             for (int i = 0; i < 15; i++)
@@ -375,11 +375,7 @@ public partial class Prosthetics : RegistriesBasePage
             strFilterErrorMessage = strFilterErrorMessage.Replace(AppConstants.CONST_LI_OPEN_HTML, AppConstants.CONST_LI_OPEN_TEXT);
             strFilterErrorMessage = strFilterErrorMessage.Replace(AppConstants.CONST_LI_CLOSE_HTML, string.Empty);
             // Show User Error
-            System.Windows.Forms.MessageBox.Show(AppConstants.CONST_PLEASE_FIX_FILTERS + Environment.NewLine + Environment.NewLine + strFilterErrorMessage + Environment.NewLine + Environment.NewLine + AppConstants.CONST_WILL_NOT_SAVE_PROGRESS,
-            AppConstants.CONST_FILTER_FIXES_TITLE,
-            System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error,
-            System.Windows.Forms.MessageBoxDefaultButton.Button1,
-            AppConstants.CONST_TAB_DEFAULT);
+            ClientScript.RegisterStartupScript(this.GetType(), "FilterErrors", "alert(" + HttpUtility.JavaScriptStringEncode(AppConstants.CONST_FILTER_FIXES_TITLE + Environment.NewLine + Environment.NewLine + AppConstants.CONST_PLEASE_FIX_FILTERS + Environment.NewLine + Environment.NewLine + strFilterErrorMessage + Environment.NewLine + Environment.NewLine + AppConstants.CONST_WILL_NOT_SAVE_PROGRESS, true) + ");", true);
         }
 
         return objFilterValues;
@@ -737,14 +733,20 @@ public partial class Prosthetics : RegistriesBasePage
 
         if (calIssueDateFrom.Text == "" && calIssueDateTo.Text != "")
         {
-            DateTime first = DateTime.Parse(calIssueDateTo.Text);
-            calIssueDateFrom.Text = first.AddYears(-100).ToString();
+            DateTime first;
+            if (DateTime.TryParse(calIssueDateTo.Text, out first))
+            {
+                calIssueDateFrom.Text = first.AddYears(-100).ToString();
+            }
         }
 
         if (calIssueDateTo.Text == "" && calIssueDateFrom.Text != "")
         {
-            DateTime second = DateTime.Parse(calIssueDateFrom.Text);
-            calIssueDateTo.Text = second.AddYears(100).ToString();
+            DateTime second;
+            if (DateTime.TryParse(calIssueDateFrom.Text, out second))
+            {
+                calIssueDateTo.Text = second.AddYears(100).ToString();
+            }
         }
     }
 

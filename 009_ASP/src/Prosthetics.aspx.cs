@@ -87,7 +87,8 @@ public partial class Prosthetics : BasePage
         {
             PatientICN = Request.QueryString["patientIcn"];
             txtPatientICN.Text = PatientICN;
-            txtPatientName.Text = PatientName;
+            if (!Page.IsPostBack)
+                txtPatientName.Text = PatientName;
             foundRequestVar = true;
         }
 
@@ -144,9 +145,10 @@ public partial class Prosthetics : BasePage
     {
         txtShortDesc.Text = "";
         txtPatientICN.Text = "";
+        txtPatientName.Text = "";
         calIssueDateFrom.Text = "";
         calIssueDateTo.Text = "";
-        ShortDesc = IssueDateFrom = IssueDateTo = PatientICN = "";
+        ShortDesc = IssueDateFrom = IssueDateTo = PatientICN = PatientName = "";
 
         filterData();
     }
@@ -198,7 +200,7 @@ public partial class Prosthetics : BasePage
 
     protected void imgBtnExportToExcel_Click(object sender, ImageClickEventArgs e)
     {
-        string filename = "Prosthetics_Export_" + DateTime.Now.ToLocalTime() +
+        string filename = "Prosthetics_Export_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") +
                           ".xls";
         ExportToExcel(this.grdMSProsthetics, filename);
     }
@@ -351,12 +353,9 @@ public partial class Prosthetics : BasePage
     //**********************************
     protected void grdMSProsthetics_RowDataBound(Object sender, GridViewRowEventArgs e)
     {
-        foreach (GridViewRow gdvr in grdMSProsthetics.Rows)
+        if (e.Row.RowType == DataControlRowType.Header)
         {
-            if (gdvr.RowType == DataControlRowType.DataRow && gdvr.RowType == DataControlRowType.Header)
-            {
-                e.Row.CssClass = "locked";
-            }
+            e.Row.CssClass = "locked";
         }
     }
     protected void grdMSProsthetics_RowCreated(object sender, GridViewRowEventArgs e)
@@ -610,8 +609,8 @@ public partial class Prosthetics : BasePage
         }
         else if (iCurrentPageNumber == 1 && iPageCount == 1)
         {
-            this.btnFirstPage.Enabled = false;
-            this.btnPrevPage.Enabled = false;
+            this.btnFirstPage.Enabled = true;
+            this.btnPrevPage.Enabled = true;
             this.btnNextPage.Enabled = false;
             this.btnLastPage.Enabled = false;
         }

@@ -72,7 +72,8 @@ public partial class Radiology : BasePage
         {
             PatientICN = Request.QueryString["patientIcn"];
             txtPatientICN.Text = PatientICN;
-            txtPatientName.Text = PatientName;
+            if (!IsPostBack)
+                txtPatientName.Text = PatientName;
             foundRequestVar = true;
         }
 
@@ -134,6 +135,7 @@ public partial class Radiology : BasePage
     {
         //reset all the filter varibales to their initial state
         txtTypeOfImaging.Text = "";
+        txtPatientName.Text = "";
         txtPatientICN.Text = "";
         calExamDateFrom.Text = "";
         calExamDateTo.Text = "";
@@ -183,7 +185,7 @@ public partial class Radiology : BasePage
 
     protected void imgBtnExportToExcel_Click(object sender, ImageClickEventArgs e)
     {
-        string filename = "Radiology_Export_" + DateTime.Now.ToLocalTime() + ".xls";
+        string filename = "Radiology_Export_" + DateTime.Now.ToLocalTime().ToString("yyyyMMdd_HHmmss") + ".xls";
         
         ExportToExcel(grdMSRadiology, filename);
     }
@@ -242,9 +244,13 @@ public partial class Radiology : BasePage
             //check if the dates are valid, then filter the data
             if (ExamDateFrom != "" && ExamDateTo != "")
             {
-                DateTime dtExamDateFrom = Convert.ToDateTime(ExamDateFrom);
-                DateTime dtExamDateTo = Convert.ToDateTime(ExamDateTo);
-                query = query.AsQueryable().Where(eg => eg.ExamDate >= dtExamDateFrom && eg.ExamDate <= dtExamDateTo);
+                DateTime dtExamDateFrom;
+                DateTime dtExamDateTo;
+                if (DateTime.TryParse(ExamDateFrom, out dtExamDateFrom) && DateTime.TryParse(ExamDateTo, out dtExamDateTo))
+                {
+                    DateTime dtExamDateToEnd = dtExamDateTo.Date.AddDays(1);
+                    query = query.AsQueryable().Where(eg => eg.ExamDate >= dtExamDateFrom && eg.ExamDate < dtExamDateToEnd);
+                }
             }
 
             if (!string.IsNullOrEmpty(PatientName))
@@ -317,16 +323,10 @@ public partial class Radiology : BasePage
 
     protected void grdMSRadiology_RowDataBound(Object sender, GridViewRowEventArgs e)
     {
-        foreach (GridViewRow row in grdMSRadiology.Rows)
+        if (e.Row.RowType == DataControlRowType.Header)
         {
-            if (row.RowType == DataControlRowType.DataRow)
-            {
-                if (row.RowType == DataControlRowType.Header)
-                {
-                    e.Row.CssClass = "locked";
-                }
-            }
-        }// EOF for each grid row
+            e.Row.CssClass = "locked";
+        }
 
     }//EOF grdMSRadiology_RowDataBound
 
@@ -421,9 +421,13 @@ public partial class Radiology : BasePage
             //check if the dates are valid, then filter the data
             if (ExamDateFrom != "" && ExamDateTo != "")
             {
-                DateTime dtExamDateFrom = Convert.ToDateTime(ExamDateFrom);
-                DateTime dtExamDateTo = Convert.ToDateTime(ExamDateTo);
-                query = query.AsQueryable().Where(eg => eg.ExamDate >= dtExamDateFrom && eg.ExamDate <= dtExamDateTo);
+                DateTime dtExamDateFrom;
+                DateTime dtExamDateTo;
+                if (DateTime.TryParse(ExamDateFrom, out dtExamDateFrom) && DateTime.TryParse(ExamDateTo, out dtExamDateTo))
+                {
+                    DateTime dtExamDateToEnd = dtExamDateTo.Date.AddDays(1);
+                    query = query.AsQueryable().Where(eg => eg.ExamDate >= dtExamDateFrom && eg.ExamDate < dtExamDateToEnd);
+                }
             }
 
             if (!string.IsNullOrEmpty(PatientName))
@@ -573,8 +577,8 @@ public partial class Radiology : BasePage
         //Scenario: On second page, Page 1 is max page
         else if (intCurrentPageIndex == 1 && intMaxPageIndex == 1)
         {
-            btnFirstPage.Enabled = false;
-            btnPrevPage.Enabled = false;
+            btnFirstPage.Enabled = true;
+            btnPrevPage.Enabled = true;
             btnNextPage.Enabled = false;
             btnLastPage.Enabled = false;
         }

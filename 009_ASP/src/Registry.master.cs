@@ -165,7 +165,7 @@ public partial class Registry : System.Web.UI.MasterPage
         if ((items == null) || (items.RegistryUserList.Count() == 0))
         {
             _items.RegistryUserList = _unitOfWork.ViewModelListRepository.GetAllRegistryUserList();
-            Session["RegistryUserList"] = _items;
+            Session["RegistryUserList"] = new ViewModelLists { RegistryUserList = _items.RegistryUserList };
         }
         else
         {

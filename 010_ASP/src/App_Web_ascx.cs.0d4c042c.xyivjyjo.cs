@@ -118,6 +118,7 @@ namespace ASP {
             @__ctrl21 = @txtOtherDMTName;
             @__ctrl21.ApplyStyleSheetSkin(this.Page);
             @__ctrl21.ID = "txtOtherDMTName";
+            @__ctrl21.MaxLength = 50;
             return @__ctrl;
         }
 

@@ -25,7 +25,7 @@ public class global_asax : HttpApplication {
   void Application_AuthenticateRequest(object sender, EventArgs e) {  }
   void Application_PostAuthenticateRequest(object sender, EventArgs e) {
       string urlPath = HttpContext.Current.Request.Url.PathAndQuery;
-      if (urlPath.IndexOf(".aspx") > 0)
+      if (urlPath.IndexOf(".aspx", StringComparison.OrdinalIgnoreCase) > 0)
       {
           if (Context.Request.IsAuthenticated)
           {

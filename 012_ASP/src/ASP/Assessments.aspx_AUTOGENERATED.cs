@@ -848,8 +848,8 @@ namespace ASP {
         public void @__DataBind__control40(object sender, System.EventArgs e) {
             System.Web.UI.DataBoundLiteralControl @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(this.Eval("PatientICN"), System.Globalization.CultureInfo.CurrentCulture));
-            @__ctrl.SetDataBoundString(1, System.Convert.ToString(this.Eval("PatientName"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Eval("PatientICN"), System.Globalization.CultureInfo.CurrentCulture)));
+            @__ctrl.SetDataBoundString(1, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("PatientName"), System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -60,7 +60,7 @@ public partial class AdminAddEditMedications : BasePage, System.Web.SessionState
 
         using (var db = new MSSRDataClassesDataContext())
         {
-            var medication = db.MSSR_MEDICATIONs.Where(m => m.ID == medId).First();
+            var medication = db.MSSR_MEDICATIONs.Where(m => m.ID == medId).FirstOrDefault();
             if (medication != null && !IsMedicationBeingUsed(medId))
             {
                 db.MSSR_MEDICATIONs.DeleteOnSubmit(medication);
@@ -72,8 +72,10 @@ public partial class AdminAddEditMedications : BasePage, System.Web.SessionState
                 }
                 catch (System.Exception)
                 {
+                    ResetMedSelectionFields();
                     lblError.Text = "Deleting medication failed.";
                     lblError.Visible = true;
+                    return;
                 }
             }
         }
@@ -92,6 +94,7 @@ public partial class AdminAddEditMedications : BasePage, System.Web.SessionState
         lblError.Text = String.Empty;
 
         PopulateMedicationFieldsForMedId(medId);
+        InitializeMedicationReasonStoppedGridVw();
         PopulateMedicationToReasonStopForMedId(medId);
     }
 
@@ -261,7 +264,7 @@ public partial class AdminAddEditMedications : BasePage, System.Web.SessionState
             {
                 var medName = txtNewMedicationName.Text.Trim();
                 var medId = int.Parse(hdnFldMedId.Value);
-                var med = db.MSSR_MEDICATIONs.Where(m => m.ID == medId).First();
+                var med = db.MSSR_MEDICATIONs.Where(m => m.ID == medId).FirstOrDefault();
 
                 if (med != null)
                 {

@@ -419,7 +419,7 @@ public partial class AdminEditUsersRoles : BasePage
     {
         UsersManager manager = new UsersManager();
         int recordCount = manager.SelectListUsersVISNsCount(HiddenFieldRegistryName.Value, "", "", 0, 0);
-        GridViewUserRoles.PageSize = recordCount;
+        GridViewUserRoles.PageSize = Math.Max(recordCount, 1);
         GridViewUserRoles.PageIndex = 0;
         GridViewUserRoles.DataBind();
 

@@ -366,12 +366,9 @@ public partial class Assessments : BasePage, IRequiresSessionState
 
     protected void grdMSAssessments_RowDataBound(object sender, GridViewRowEventArgs e)
     {
-        foreach (GridViewRow row in grdMSAssessments.Rows)
+        if (e.Row.RowType == DataControlRowType.Header)
         {
-            if ((row.RowType == DataControlRowType.DataRow) && (row.RowType == DataControlRowType.Header))
-            {
-                e.Row.CssClass = "locked";
-            }
+            e.Row.CssClass = "locked";
         }
     }
     protected void grdMSAssessments_RowCreated(object sender, GridViewRowEventArgs e)
@@ -727,8 +724,8 @@ public partial class Assessments : BasePage, IRequiresSessionState
         }
         else if (pageNumber == 1 && totPages == 1)
         {
-            btnFirstPage.Enabled = false;
-            btnPrevPage.Enabled = false;
+            btnFirstPage.Enabled = true;
+            btnPrevPage.Enabled = true;
             btnNextPage.Enabled = false;
             btnLastPage.Enabled = false;
         }

@@ -63,7 +63,10 @@ public partial class FeePharmacy : BasePage
         {
             PatientICN = Request.QueryString["patientIcn"];
             txtPatientICN.Text = PatientICN;
-            txtPatientName.Text = PatientName;
+            if (!IsPostBack)
+            {
+                txtPatientName.Text = PatientName;
+            }
             foundRequestVar = true;
         }
 
@@ -131,6 +134,8 @@ public partial class FeePharmacy : BasePage
     {
         txtDrugClassification.Text = "";
         txtPatientICN.Text = "";
+        txtPatientName.Text = "";
+        HiddenFieldCurrentPageNumber.Value = "0";
         calPrescriptionFilledDateFrom.Text = "";
         calPrescriptionFilledDateTo.Text = "";
         filterData();
@@ -176,7 +181,7 @@ public partial class FeePharmacy : BasePage
 
     protected void imgBtnExportToExcel_Click(object sender, ImageClickEventArgs e)
     {
-        string fileName = "Pharmacy_Export_" + System.DateTime.Now.ToLocalTime() + ".xls";
+        string fileName = "Pharmacy_Export_" + System.DateTime.Now.ToLocalTime().ToString("yyyyMMdd_HHmmss") + ".xls";
         ExportToExcel(grdMSPharmacy, fileName);
     }
 
@@ -310,12 +315,9 @@ public partial class FeePharmacy : BasePage
 
     protected void grdMSPharmacy_RowDataBound(object sender, GridViewRowEventArgs e)
     {
-        foreach (GridViewRow row in grdMSPharmacy.Rows)
+        if (e.Row.RowType == DataControlRowType.Header)
         {
-            if (row.RowType == DataControlRowType.DataRow && row.RowType == DataControlRowType.Header)
-            {
-                e.Row.CssClass = "locked";
-            }
+            e.Row.CssClass = "locked";
         }
 
 
@@ -558,8 +560,8 @@ public partial class FeePharmacy : BasePage
         // current = 1, last = 1 // Second page, no more
         else if (currentPageNumber == 1 && lastPageNumber == 1)
         {
-            btnFirstPage.Enabled = false;
-            btnPrevPage.Enabled = false;
+            btnFirstPage.Enabled = true;
+            btnPrevPage.Enabled = true;
             btnNextPage.Enabled = false;
             btnLastPage.Enabled = false;
         }

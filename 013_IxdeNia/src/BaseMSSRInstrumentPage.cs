@@ -241,7 +241,7 @@ public abstract class BaseMSSRInstrumentPage : System.Web.UI.Page
 
     public static string RootPath(HttpContext context)
     {
-        string authority = context.Request.Url.Authority + context.Request.ApplicationPath;
+        string authority = context.Request.Url.Authority + context.Request.ApplicationPath.TrimEnd('/');
         string result = context.Request.Url.Scheme + "://" + authority + "/";
         return result;
     }
@@ -444,7 +444,8 @@ public abstract class BaseMSSRInstrumentPage : System.Web.UI.Page
                     r = Helpers.isInteger(Request.QueryString[s]);
                     break;
                 case "useSession":
-                    return true;
+                    r = true;
+                    break;
                 default:
                     r = false;
                     break;

@@ -109,7 +109,7 @@ public abstract class BasePage : System.Web.UI.Page
     public static string RootPath(HttpContext context)
     {
 
-        string even  = context.Request.Url.Authority + context.Request.ApplicationPath;
+        string even  = context.Request.Url.Authority + context.Request.ApplicationPath.TrimEnd('/');
         return context.Request.Url.Scheme + "://" + even + "/";
     }
 
@@ -185,6 +185,7 @@ public abstract class BasePage : System.Web.UI.Page
         {
             if (htControls[gv.Controls[i].GetType().Name] != null || htControls[gv.Controls[i].GetType().BaseType.Name] != null)
             {
+                l = new Literal();
                 l.Text = GetControlPropertyValue(gv.Controls[i], htControls);
                 gv.Controls.Remove(gv.Controls[i]);
                 gv.Controls.AddAt(i, l);

@@ -79,6 +79,7 @@ public class MSSRPatientManager
         catch (Exception ex)
         {
             Logging.WriteLogToFile("Failure in InsertPatientDem: " + ex.Message);
+            throw;
         }
     }
 }

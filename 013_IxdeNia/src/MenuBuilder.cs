@@ -102,7 +102,7 @@ public static class MenuBuilder
     public static MenuItem SeachItemAndChildrenByURL(MenuItem item, string URL)
     {
         MenuItem currentItem = null;
-        string[] urlTokens = HttpContext.Current.Request.Url.PathAndQuery.Split('/');
+        string[] urlTokens = URL.Split('?')[0].Split('/');
         string PageName = urlTokens[urlTokens.Length - 1];
 
         if (item.NavigateUrl == PageName) return item;

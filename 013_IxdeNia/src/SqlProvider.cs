@@ -36,6 +36,7 @@ public static class SqlProvider
             catch (Exception ex)
             {
                 Logging.WriteLogToFile(spName, ex);
+                retVal = -1;
             }
 
             return retVal;
@@ -260,9 +261,14 @@ public static class SqlProvider
         bool retVal = false;
 
         Database db = DatabaseFactory.CreateDatabase(connName);
-        IDbConnection cn1 = db.CreateConnection();
-        cn1.Open();
-        cn1.BeginTransaction();
+        using (IDbConnection cn1 = db.CreateConnection())
+        {
+            cn1.Open();
+            using (IDbTransaction tr1 = cn1.BeginTransaction())
+            {
+                tr1.Rollback();
+            }
+        }
         return retVal;
     }
 
@@ -279,6 +285,7 @@ public static class SqlProvider
         result.Columns.Add(columnX);
         
         System.Collections.Generic.List<string> columnXValues = new System.Collections.Generic.List<string>();
+        System.Collections.Generic.List<System.Data.DataRow> columnXRows = new System.Collections.Generic.List<System.Data.DataRow>();
         
         System.Collections.Generic.List<string> columnNames = new System.Collections.Generic.List<string>();
 
@@ -296,6 +303,7 @@ public static class SqlProvider
             {
                 //A column in the old table will be a new row in the new able.
                 columnXValues.Add(columnXTemp);
+                columnXRows.Add(dr);
                 result.Columns.Add(columnXTemp);
             }
         }
@@ -315,7 +323,7 @@ public static class SqlProvider
         for (int r = 0; r < result.Rows.Count; r++)
             for (int c = 1; c < result.Columns.Count; c++)
             {
-                result.Rows[r][c] = table.Rows[c - 1][result.Rows[r][0].ToString()].ToString();
+                result.Rows[r][c] = columnXRows[c - 1][result.Rows[r][0].ToString()].ToString();
             }
         return result;
     }

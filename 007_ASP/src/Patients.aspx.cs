@@ -86,12 +86,9 @@ public partial class Patients : BasePage, System.Web.SessionState.IRequiresSessi
 
     protected void grdMSPatients_RowDataBound(object sender, GridViewRowEventArgs e)
     {
-        foreach (GridViewRow row in grdMSPatients.Rows)
+        if (e.Row.RowType == DataControlRowType.Header)
         {
-            if (row.RowType == DataControlRowType.DataRow && row.RowType == DataControlRowType.Header)
-            {
-                e.Row.CssClass = "locked";
-            }
+            e.Row.CssClass = "locked";
         }
     }
 

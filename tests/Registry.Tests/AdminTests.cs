@@ -169,6 +169,8 @@ public class AdminTests
     public async Task A_medication_is_added_edited_and_deleted_with_its_reasons_stopped()
     {
         DeleteMedications();
+        Site.Exec("INSERT INTO \"MSSR\".\"MSSR_MEDICATION\" (\"MEDICATION\", \"HEALTH_FACTOR\", \"IS_INTERFERON_GROUP\", \"ShowNumDosesTaken\") " +
+                  "VALUES ('AdmTestBare', 'ADM BARE', false, false)");
         var client = Site.Client(Admin);
         using (var response = await client.GetAsync("AdminAddEditMedications.aspx"))
         {
@@ -196,6 +198,10 @@ public class AdminTests
         Assert.Contains("A medication with the name \"AdmTestMed2\" updated.", page.Text);
         Assert.Equal(id, MedicationId("AdmTestMed2"));
         Assert.Equal(new[] { 2, 3, 7, 11 }, Reasons(id));
+        // Editing another medication next shows its own reasons, none of the first one's.
+        page = await page.PostImage(page.RowControl("AdmTestMed2", "imgBtnUpdateMedications"));
+        page = await page.PostImage(page.RowControl("AdmTestBare", "imgBtnUpdateMedications"));
+        Assert.Empty(CheckedIn(page, row));
 
         page = await page.PostImage(page.RowControl("AdmTestMed2", "imgBtnDeleteMedications"));
         Assert.Equal(0, MedicationId("AdmTestMed2"));

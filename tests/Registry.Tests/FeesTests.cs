@@ -77,6 +77,7 @@ public class FeesTests
         var (_, next, _) = await Click(client, path, html, "btnNextPage");
         Assert.Single(DataRows(next, grid));
         Assert.Contains("Page 2 of 2.", next);
+        Assert.DoesNotMatch("<input[^>]*btnPrevPage[^>]*disabled", next);
 
         var (_, sorted, _) = await Post(client, path, html, ("__EVENTTARGET", Name(html, grid)), ("__EVENTARGUMENT", "Sort$" + amount));
         Assert.Equal(new[] { 10m, 20m, 30m, 40m, 50m, 60m, 70m, 80m, 90m, 100m }, Amounts(sorted, grid, amount));
@@ -86,6 +87,9 @@ public class FeesTests
         var (_, filtered, _) = await Click(client, path, html, "btnGo", (filterBox, "special"));
         var row = Assert.Single(DataRows(filtered, grid));
         Assert.Contains("FEETEST SPECIAL", row);
+
+        var (_, byName, _) = await Click(client, path, html, "btnGo", ("txtPatientName", "NOBODY"));
+        Assert.DoesNotContain("FEETEST ROW", byName);
     }
 
     [Theory]

@@ -101,7 +101,7 @@ public class ListsTests
         const int icn = 7007301;
         Site.Exec("DELETE FROM \"MSSRE\".\"VW_RADIOLOGY\" WHERE \"PatientICN\" = @i", ("i", icn));
         foreach (var (station, date, procedure, imaging) in new[] { (931, "2024-01-05", "MRI BRAIN W/WO CONTRAST", "MAGNETIC RESONANCE IMAGING"),
-                     (442, "2024-02-05", "CHEST 2 VIEWS", "GENERAL RADIOLOGY"), (640, "2024-03-05", "CT HEAD W/O CONTRAST", "COMPUTED TOMOGRAPHY") })
+                     (442, "2024-02-05", "CHEST 2 VIEWS", "GENERAL RADIOLOGY"), (640, "2024-03-05 10:30", "CT HEAD W/O CONTRAST", "COMPUTED TOMOGRAPHY") })
             Site.Exec("INSERT INTO \"MSSRE\".\"VW_RADIOLOGY\" (\"PatientICN\", \"PatientName\", \"Age\", \"Gender\", \"Sta3n\", \"ExamDateTime\", " +
                       "\"ProcedureName\", \"TypeOfImaging\", \"InOut\", \"CPT\") VALUES (@i, 'LISTS,RADIOLOGY', 45, 'F', @st, @d::timestamp, @p, @t, 'OUTPATIENT', 70553)",
                       ("i", icn), ("st", (short)station), ("d", date), ("p", procedure), ("t", imaging));
@@ -123,6 +123,9 @@ public class ListsTests
         Assert.StartsWith("attachment; filename=Radiology_Export_", disposition);
         Assert.Contains("MRI BRAIN W/WO CONTRAST", excel);
         Assert.DoesNotContain("CHEST", excel);
+
+        await page.Click("btnGo", ("txtTypeOfImaging", ""), ("calExamDateFrom", "03/01/2024"), ("calExamDateTo", "03/05/2024"));
+        Assert.Contains("CT HEAD", Assert.Single(page.Rows("grdMSRadiology")));
 
         await page.Click("btnGo", ("calExamDateFrom", "not a date"));
         Assert.Matches(BadDate, Validator(page.Html, "validateDateFrom"));

@@ -1,4 +1,4 @@
--- Reference data of the MS Assessment Tool (issue 13). Ids 13000 and up.
+-- Reference data of the MS Assessment Tool. Ids 13000 and up.
 -- The choices of the disease-modifying therapy question (rblQIG, question "QIG" of the MSAT survey type; the page
 -- compares the choice names 1 and 2).
 INSERT INTO "dbo"."STD_QUESTION" ("ID", "STD_SURVEY_TYPE_ID", "QUESTION_NUMBER", "QUESTION_TEXT") VALUES

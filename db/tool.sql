@@ -1,4 +1,4 @@
--- The MS Assessment Tool (~/MSSR_Instruments/MSAssessmentTool.aspx, issue 13): one row per assessment with the
+-- The MS Assessment Tool (~/MSSR_Instruments/MSAssessmentTool.aspx): one row per assessment with the
 -- answers under the column names the page reads back (EDIT_SURVEY_GETPOPULATEPAGE), the medications of
 -- question 13, and the stored procedures (PostgreSQL functions) that the tool's base page and the manager call.
 -- Dates of month/year answers are kept as the first of that month.

@@ -58,7 +58,7 @@ public partial class MSSR_Instruments_ProgressNoteSetup : BaseMSSRInstrumentPage
 					LocationIdField.Value = "0";
 				}
 
-				//WO#3722 - Added check to ensure an instrument was marked "completed" for an item denoted as an evaluation note and
+				//Added check to ensure an instrument was marked "completed" for an item denoted as an evaluation note and
 				// the other for a follow up note before hiding the row for user selection 
 				if (this._mssrInstrumentManager.MssrServiceTo.CprsSentMSSREvaluationNoteId != 0 &&
 				    this._mssrInstrumentManager.MssrServiceTo.CprsSentMSSRFollowUpNoteId != 0)
@@ -223,7 +223,6 @@ public partial class MSSR_Instruments_ProgressNoteSetup : BaseMSSRInstrumentPage
         {
             if (DropDownListCosigner.SelectedValue != "0")
             {
-                //WO#3373 removed duplicate system call
                 this._mssrInstrumentManager.MssrServiceTo.SelectedCosignerID = this.DropDownListCosigner.SelectedValue.ToString();
             }
 

@@ -6,7 +6,7 @@ using Xunit;
 namespace Registry.Tests;
 
 /// <summary>
-/// Administration (issue 11): users list/search/remove, add and edit a user account, user roles and their
+/// Administration: users list/search/remove, add and edit a user account, user roles and their
 /// Excel download, medications and their reasons stopped. WebForms postbacks: the tests read the page's
 /// fields from its HTML and post them back as a browser would. All data under user names "adm_*" and
 /// medication names "AdmTest*".

@@ -7,7 +7,7 @@ using Xunit;
 namespace Registry.Tests;
 
 /// <summary>
-/// The MS Assessment Tool (issue 13), reached as a clinician would: launch for patient 7201 of the clinical record
+/// The MS Assessment Tool, reached as a clinician would: launch for patient 7201 of the clinical record
 /// stand-in, confirm the SSN, set up the progress note, then ~/MSSR_Instruments/MSAssessmentTool.aspx. The tests'
 /// users are tool_*, their medications "ToolTest *", their assessments those of the patient's SSN.
 /// </summary>

@@ -4,7 +4,7 @@ using static Registry.Tests.WebFormPost;
 
 namespace Registry.Tests;
 
-/// <summary>Assessment list and its export (jobs 14-15), on three assessed patients of the tests.</summary>
+/// <summary>Assessment list and its export, on three assessed patients of the tests.</summary>
 public class AssessmentsTests
 {
     const string Grid = "grdMSAssessments";

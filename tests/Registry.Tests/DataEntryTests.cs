@@ -5,7 +5,7 @@ using Xunit;
 namespace Registry.Tests;
 
 /// <summary>
-/// Tabular, test and wizard data entry of the instrument area (issue 14), launched for a patient of the clinical
+/// Tabular, test and wizard data entry of the instrument area, launched for a patient of the clinical
 /// record stand-in's data file. The launch follows the service setting shared by the whole site, so these tests belong
 /// to the "Instruments" collection, like the other tests of the instrument area.
 /// </summary>
@@ -98,7 +98,7 @@ public class DataEntryTests
 }
 
 /// <summary>
-/// The note summary of the MS assessment module (issue 14), opened the way the O&amp;D application opens it (its stand-in,
+/// The note summary of the MS assessment module, opened the way the O&amp;D application opens it (its stand-in,
 /// ~/OAndD/Module.ashx) for a patient of the clinical record stand-in's data file; the note goes to the stand-in.
 /// </summary>
 public class NoteSummaryTests

@@ -5,7 +5,7 @@ using static Registry.Tests.WebFormPost;
 
 namespace Registry.Tests;
 
-/// <summary>Fee-basis lists (jobs 11-13): each filters, sorts, pages and exports its grid, for one patient of the tests.</summary>
+/// <summary>Fee-basis lists: each filters, sorts, pages and exports its grid, for one patient of the tests.</summary>
 public class FeesTests
 {
     const int Icn = 1008001;

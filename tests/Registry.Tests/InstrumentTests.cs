@@ -7,7 +7,7 @@ using Xunit;
 namespace Registry.Tests;
 
 /// <summary>
-/// The instrument area from the program's start (issue 12): launch for a patient of the clinical record stand-in's
+/// The instrument area from the program's start: launch for a patient of the clinical record stand-in's
 /// data file (stubs/ClinicalRecord/data.xml), station/division, progress note setup, the failure pages.
 /// The service in use (MDWS or VIA) is a database setting shared by the whole site, so every test of the instrument
 /// area belongs to the "Instruments" collection, whose tests run one after the other.

@@ -1,5 +1,5 @@
 // Stand-in for BitFactory.Logging's Logger (the BitFactory.Logging library can't be had here).
-// Only what this project calls: LogInfo (013_IxdeNia/src/Logging.cs).
+// Only what this project calls: LogInfo (src/Logging.cs).
 using System;
 
 namespace BitFactory.Logging

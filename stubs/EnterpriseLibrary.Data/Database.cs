@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Practices.EnterpriseLibrary.Data's Database (Enterprise Library can't be had here).
-// Commands over System.Data.SqlClient. Only what 013_IxdeNia/src/SqlProvider.cs calls. Each Execute opens and
+// Commands over System.Data.SqlClient. Only what src/SqlProvider.cs calls. Each Execute opens and
 // closes its own connection (ExecuteReader closes it when the reader is closed).
 using System;
 using System.Data;

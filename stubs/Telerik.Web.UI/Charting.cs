@@ -1,5 +1,5 @@
 // Stand-in for the Telerik.Charting types that this project names (Telerik UI for ASP.NET AJAX can't be had here):
-// the event data of a chart item's ItemDataBound (009_ASP/src/Default.aspx.cs chtMeds_ItemDataBound). Nothing in the
+// the event data of a chart item's ItemDataBound (src/DefaultReporting.aspx.cs chtMeds_ItemDataBound). Nothing in the
 // stand-in raises that event; the types let the handler compile.
 using System;
 

@@ -1,6 +1,6 @@
 // Stand-in for System.Web.UI.HistoryEventArgs (System.Web.Extensions of .NET 3.5 SP1 and later, the arguments of
 // ScriptManager's Navigate event), which Mono's System.Web.Extensions lacks. Only the type is needed: it is the
-// parameter type of Prosthetics.ScriptManager1_Navigate (009_ASP/src/Prosthetics.aspx.cs), which nothing raises here.
+// parameter type of Prosthetics.ScriptManager1_Navigate (src/Prosthetics.aspx.cs), which nothing raises here.
 using System;
 using System.Collections.Specialized;
 

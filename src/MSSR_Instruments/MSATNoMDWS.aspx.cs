@@ -19,10 +19,9 @@ public partial class MSSR_Instruments_MSATNoMDWS : System.Web.UI.Page
 
     protected void btnRefreshAttempt_Click(object sender, EventArgs e)
     {
-        if (Session["SiteCode"] == null || Session["DUZ"] == null || Session["DFN"] == null ||
-            Session["ServerIP"] == null || Session["ServerPort"] == null)
+        determineRefreshButtonVisibility();
+        if (!btnRefreshAttempt.Visible)
         {
-            determineRefreshButtonVisibility();
             return;
         }
 

@@ -342,7 +342,10 @@ public partial class Assessments : BasePage, IRequiresSessionState
                 HiddenFieldSortDirection.Value = sortDirection == SortDirection.Ascending ? "ASC" : "DESC";
             }
 
-            assessments = assessments.OrderBy(e.SortExpression + " " + HiddenFieldSortDirection.Value);
+            if (typeof(MssrAssessmentDisplay).GetProperty(e.SortExpression) != null)
+            {
+                assessments = assessments.OrderBy(e.SortExpression + " " + HiddenFieldSortDirection.Value);
+            }
             HiddenFieldSortExpression.Value = e.SortExpression;
 
             int totRecs = assessments.Count();
@@ -526,7 +529,9 @@ public partial class Assessments : BasePage, IRequiresSessionState
 
             pnlRecordCount.Visible = true;
 
-            if (!String.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !String.IsNullOrEmpty(HiddenFieldSortExpression.Value))
+            if (!String.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !String.IsNullOrEmpty(HiddenFieldSortExpression.Value)
+                && (HiddenFieldSortDirection.Value == "ASC" || HiddenFieldSortDirection.Value == "DESC")
+                && typeof(MssrAssessmentDisplay).GetProperty(HiddenFieldSortExpression.Value) != null)
             {
                 assessments = assessments.OrderBy(HiddenFieldSortExpression.Value + " " + HiddenFieldSortDirection.Value);
             }

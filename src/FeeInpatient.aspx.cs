@@ -284,6 +284,12 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
                     prtcpnts = prtcpnts.AsQueryable().Where(eg => eg.PatientICN == patIcn);
             }
 
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                prtcpnts = prtcpnts.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
+            }
+
 
 
             // Determine the sort direction.
@@ -493,6 +499,12 @@ public partial class FeeInpatient : BasePage, System.Web.SessionState.IRequiresS
                 Int32.TryParse(PatientICN, out patIcn);
                 if (patIcn > 0)
                     prtcpnts = prtcpnts.AsQueryable().Where(eg => eg.PatientICN == patIcn);
+            }
+
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                prtcpnts = prtcpnts.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
             }
 
 

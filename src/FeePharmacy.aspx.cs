@@ -262,6 +262,12 @@ public partial class FeePharmacy : BasePage
 
             }
 
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                PharmacyMSSR = PharmacyMSSR.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
+            }
+
             if (!string.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !string.IsNullOrEmpty(HiddenFieldSortExpression.Value))
             {
                 if (e.SortExpression == HiddenFieldSortExpression.Value)
@@ -438,6 +444,12 @@ public partial class FeePharmacy : BasePage
                     PharmacyMSSR = PharmacyMSSR.AsQueryable().Where(eg => eg.PatientICN == patIcn);
                 }
 
+            }
+
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                PharmacyMSSR = PharmacyMSSR.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
             }
 
             Int32 totalRecords = PharmacyMSSR.Count();

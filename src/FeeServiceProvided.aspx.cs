@@ -313,6 +313,12 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
                 }
             }
 
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                mssrFeeServices = mssrFeeServices.Where(eg => stations.Contains(eg.Sta3n.ToString()));
+            }
+
             if (!String.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !String.IsNullOrEmpty(HiddenFieldSortExpression.Value))
             {
                 if (e.SortExpression == HiddenFieldSortExpression.Value)
@@ -343,7 +349,9 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
             HiddenFieldSortExpression.Value = e.SortExpression;
 
             var mssrResultsAsList = mssrFeeServices.ToList();
-            var orderedMssrSpinalRecords = mssrResultsAsList.AsQueryable().OrderBy(e.SortExpression + " " + HiddenFieldSortDirection.Value);
+            var orderedMssrSpinalRecords = typeof(MssrFeeServiceProvidedDisplay).GetProperty(e.SortExpression) != null
+                ? mssrResultsAsList.AsQueryable().OrderBy(e.SortExpression + " " + HiddenFieldSortDirection.Value)
+                : mssrResultsAsList.AsQueryable();
 
             int TotalRecords = orderedMssrSpinalRecords.Count();
 
@@ -515,13 +523,21 @@ public class FeeServiceProvided : BasePage, System.Web.SessionState.IRequiresSes
                 }
             }
 
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                mssrFeeServices = mssrFeeServices.Where(eg => stations.Contains(eg.Sta3n.ToString()));
+            }
+
             int TotalRecords = mssrFeeServices.Count();
             HiddenFieldTotalRecords.Value = TotalRecords.ToString();
             int pageCount = Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(TotalRecords) / Convert.ToDecimal(grdMSFeeServiceProvided.PageSize)));
             HiddenFieldPageCount.Value = pageCount.ToString();
             pnlRecordCount.Visible = true;
 
-            if (!String.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !String.IsNullOrEmpty(HiddenFieldSortExpression.Value))
+            if (!String.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !String.IsNullOrEmpty(HiddenFieldSortExpression.Value)
+                && (HiddenFieldSortDirection.Value == "ASC" || HiddenFieldSortDirection.Value == "DESC")
+                && typeof(MssrFeeServiceProvidedDisplay).GetProperty(HiddenFieldSortExpression.Value) != null)
             {
                 mssrFeeServices = mssrFeeServices.AsQueryable().OrderBy(HiddenFieldSortExpression.Value + " " + HiddenFieldSortDirection.Value);
             }

@@ -292,6 +292,12 @@ public partial class Pharmacy : BasePage
                     results = results.AsQueryable().Where(eg => eg.PatientICN == patIcn);
                 }
             }
+
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                results = results.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
+            }
             
             if (!string.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !string.IsNullOrEmpty(HiddenFieldSortExpression.Value))
             {
@@ -320,7 +326,9 @@ public partial class Pharmacy : BasePage
             var results2 = from row in results.ToList()
                            select row;
 
-            var results3 = results2.AsQueryable().OrderBy(e.SortExpression + " " + HiddenFieldSortDirection.Value);
+            var results3 = typeof(MssrPharmacyDisplay).GetProperty(e.SortExpression) != null
+                ? results2.AsQueryable().OrderBy(e.SortExpression + " " + HiddenFieldSortDirection.Value)
+                : results2.AsQueryable();
 
             HiddenFieldSortExpression.Value = e.SortExpression;
 
@@ -502,6 +510,12 @@ public partial class Pharmacy : BasePage
                 }
             }
 
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                results = results.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
+            }
+
             int iTotalRecords = results.Count();
             HiddenFieldTotalRecords.Value = iTotalRecords.ToString();
             int iTotalPages = Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(iTotalRecords) / Convert.ToDecimal(grdMSPharmacy.PageSize)));
@@ -511,7 +525,9 @@ public partial class Pharmacy : BasePage
 
             pnlRecordCount.Visible = true;
 
-            if (!string.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !string.IsNullOrEmpty(HiddenFieldSortExpression.Value))
+            if (!string.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !string.IsNullOrEmpty(HiddenFieldSortExpression.Value)
+                && (HiddenFieldSortDirection.Value == "ASC" || HiddenFieldSortDirection.Value == "DESC")
+                && typeof(MssrPharmacyDisplay).GetProperty(HiddenFieldSortExpression.Value) != null)
             {
                 results = results.AsQueryable().OrderBy(HiddenFieldSortExpression.Value + " " + HiddenFieldSortDirection.Value);
             }

@@ -296,6 +296,12 @@ public partial class Prosthetics : BasePage
                 }
             }
 
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                result = result.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
+            }
+
 
             if (!string.IsNullOrEmpty(HiddenFieldSortDirection.Value) && !string.IsNullOrEmpty(HiddenFieldSortExpression.Value))
             {
@@ -468,6 +474,12 @@ public partial class Prosthetics : BasePage
                     {
                         result = result.AsQueryable().Where(eg => eg.PatientICN == patIcn);
                     }
+                }
+
+                if (shouldLimitResults())
+                {
+                    List<string> stations = allowedStations();
+                    result = result.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
                 }
 
                 Int32 iFilteredRecords = result.Count();

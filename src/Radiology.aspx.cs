@@ -269,6 +269,12 @@ public partial class Radiology : BasePage
                     }
                 }
             }
+
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                query = query.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
+            }
             
             SortDirection direction = e.SortDirection;
 
@@ -443,6 +449,12 @@ public partial class Radiology : BasePage
                 {
                     query = query.AsQueryable().Where(eg => eg.PatientICN == patIcn);
                 }
+            }
+
+            if (shouldLimitResults())
+            {
+                List<string> stations = allowedStations();
+                query = query.AsQueryable().Where(eg => stations.Contains(eg.Sta3n.ToString()));
             }
 
             int intTotalRecords = query.Count();

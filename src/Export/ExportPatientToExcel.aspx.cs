@@ -312,7 +312,9 @@ using IxdeNia.Registries.BusinessManager.Utilities;
                     }
                 }
 
-                if (!String.IsNullOrEmpty(sortDirection) && !String.IsNullOrEmpty(sortExpression))
+                if (!String.IsNullOrEmpty(sortDirection) && !String.IsNullOrEmpty(sortExpression)
+                    && (sortDirection == "ASC" || sortDirection == "DESC")
+                    && result.ElementType.GetProperty(sortExpression, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase) != null)
                 {
                     result = result.OrderBy(sortExpression + " " + sortDirection);
                 }

@@ -25,27 +25,27 @@ public class FeesTests
         Site.User(User, "Fee Tester", (407, 1));
     }
 
-    /// <summary>Eleven rows; row n claims n*10, row 7 carries the word SPECIAL where the page's filter looks.</summary>
+    /// <summary>Eleven rows at station 442; row n claims n*10, row 7 (at 640) carries the word SPECIAL where the page's filter looks.</summary>
     static void Seed(string page)
     {
         for (int n = 1; n <= 11; n++)
         {
             string text = n == 7 ? "FEETEST SPECIAL" : "FEETEST ROW " + n;
-            var args = new (string, object)[] { ("s", Ssn), ("n", n), ("sid", 800800000L + n), ("t", text), ("a", n * 10m), ("d", new DateTime(2020, 1, n)) };
+            var args = new (string, object)[] { ("s", Ssn), ("n", n), ("sid", 800800000L + n), ("t", text), ("a", n * 10m), ("d", new DateTime(2020, 1, n)), ("st", n == 7 ? 640 : 442) };
             if (page == "FeeInpatient")
             {
                 Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_FEE_INPATIENT_INVOICE\" (\"PatientSSN\", \"FeeInpatInvoiceSID\", \"Sta3n\", \"ClaimedAmount\", \"PaidAmount\", " +
-                          "\"TreatmentFromDateTime\", \"TreatmentToDateTime\", \"VendorInvoiceDate\") VALUES (@s, @sid, 442, @a, @a, @d, @d, @d)", args);
+                          "\"TreatmentFromDateTime\", \"TreatmentToDateTime\", \"VendorInvoiceDate\") VALUES (@s, @sid, @st, @a, @a, @d, @d, @d)", args);
                 Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_FEE_INPATIENT_PROCEDURE\" (\"FeeInpatInvoiceSID\", \"Sta3n\", \"ICD9ProcedureDescription\", \"ICD9Diagnosis\") " +
                           "VALUES (@sid, 442, @t, 'FEETEST DIAGNOSIS')", args);
             }
             else if (page == "FeeServiceProvided")
                 Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_FEE_SERVICE_PROVIDED\" (\"PatientSSN\", \"Sta3n\", \"CPTName\", \"DiagnosisLine1\", \"DiagnosisLine2\", " +
                           "\"DiagnosisLine3\", \"PaymentTypeCode\", \"AmountClaimed\", \"AmountPaid\", \"VendorInvoiceDate\") " +
-                          "VALUES (@s, 442, 'CPT', @t, 'LINE 2', 'LINE 3', 'P', @a, @a, @d)", args);
+                          "VALUES (@s, @st, 'CPT', @t, 'LINE 2', 'LINE 3', 'P', @a, @a, @d)", args);
             else
                 Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_FEE_PHARMACY\" (\"PatientSSN\", \"Sta3n\", \"DrugName\", \"Strength\", \"Quantity\", \"PrescriptionFilledDate\", " +
-                          "\"AmountClaimed\", \"AmountPaid\", \"DrugClassCode\", \"DrugClassification\") VALUES (@s, 442, 'DRUG', '10MG', '30', @d, @a, @a, 'CN100', @t)", args);
+                          "\"AmountClaimed\", \"AmountPaid\", \"DrugClassCode\", \"DrugClassification\") VALUES (@s, @st, 'DRUG', '10MG', '30', @d, @a, @a, 'CN100', @t)", args);
         }
     }
 
@@ -90,6 +90,20 @@ public class FeesTests
 
         var (_, byName, _) = await Click(client, path, html, "btnGo", ("txtPatientName", "NOBODY"));
         Assert.DoesNotContain("FEETEST ROW", byName);
+    }
+
+    [Theory]
+    [InlineData("FeeInpatient", "grdMSInpatient")]
+    [InlineData("FeeServiceProvided", "grdMSFeeServiceProvided")]
+    [InlineData("FeePharmacy", "grdMSPharmacy")]
+    public async Task A_user_limited_to_a_station_sees_only_its_rows(string page, string grid)
+    {
+        Seed(page);
+        Site.User("feelocal", "Fee Local", (410, 2));
+        var (_, html, _) = await Site.Get(Site.Client("feelocal"), $"{page}.aspx?patientIcn={Icn}");
+        Assert.Equal(10, DataRows(html, grid).Count);
+        Assert.Contains("Page 1 of 1.", html);
+        Assert.DoesNotContain("FEETEST SPECIAL", html);
     }
 
     [Theory]

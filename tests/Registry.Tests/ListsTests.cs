@@ -30,8 +30,8 @@ public class ListsTests
                      (2, "2024-05-01", "INTERFERON BETA-1A 30MCG", "IMMUNOMODULATORS"), (3, "2024-06-01", "AMANTADINE 100MG CAP", "ANTIPARKINSON AGENTS") })
             Site.Exec("INSERT INTO \"MSSRE\".\"MSSRE_DSS_INPATIENT_PHARMACY_MEDICATION\" (\"BCMAMedicationLogSID\", \"BCMADispensedDrugSID\", \"Sta3n\", " +
                       "\"ActionDate\", \"ActionStatus\", \"LocalDrugNameWithDose\", \"PatientSSN\", \"DrugClassCode\", \"DrugClassification\") " +
-                      "VALUES (@id, @id, 442, @d::timestamp, 'GIVEN', @drug, @s, 'CODE' || @id, @c)",
-                      ("id", (long)(icn * 10L + id)), ("d", date), ("drug", drug), ("s", icn + "00"), ("c", drugClass));
+                      "VALUES (@id, @id, @st, @d::timestamp, 'GIVEN', @drug, @s, 'CODE' || @id, @c)",
+                      ("id", (long)(icn * 10L + id)), ("st", id == 1 ? 640 : 442), ("d", date), ("drug", drug), ("s", icn + "00"), ("c", drugClass));
         Site.User("lists_pharmacy", "Lists Pharmacy", (407, 1));
         using var client = Site.Client("lists_pharmacy");
 
@@ -55,6 +55,12 @@ public class ListsTests
 
         await page.Click("btnGo", ("calActionDateFrom", "2024-13-45"));
         Assert.Matches(BadDate, Validator(page.Html, "validateDateFrom"));
+
+        // The baclofen was given at 640: a user limited to 442 does not see it.
+        Site.User("lists_pharmacy_local", "Lists Pharmacy Local", (410, 2));
+        var local = await Page.Open(Site.Client("lists_pharmacy_local"), $"Pharmacy.aspx?patientIcn={icn}");
+        Assert.DoesNotContain(local.Rows("grdMSPharmacy"), r => r.Contains("BACLOFEN"));
+        Assert.Equal(2, local.Rows("grdMSPharmacy").Count);
     }
 
 
@@ -63,10 +69,10 @@ public class ListsTests
     {
         const int icn = 7007201;
         Site.Exec("DELETE FROM \"MSSRE\".\"VW_PROSTHETICS\" WHERE \"PatientICN\" = @i", ("i", icn));
-        foreach (var (date, item) in new[] { ("2024-01-10", "WHEELCHAIR MANUAL"), ("2024-02-10", "WHLCHR CUSHION"), ("2024-03-10", "CANE QUAD") })
+        foreach (var (date, item, station) in new[] { ("2024-01-10", "WHEELCHAIR MANUAL", 442), ("2024-02-10", "WHLCHR CUSHION", 442), ("2024-03-10", "CANE QUAD", 640) })
             Site.Exec("INSERT INTO \"MSSRE\".\"VW_PROSTHETICS\" (\"PatientICN\", \"PatientName\", \"Age\", \"Gender\", \"Sta3n\", \"IssueDate\", " +
-                      "\"HcpcsCode\", \"ShortDesc\", \"quantity\", \"Source\") VALUES (@i, 'LISTS,PROSTHETICS', 50, 'M', 442, @d::date, 'E1130', @item, 1, 'VA')",
-                      ("i", icn), ("d", date), ("item", item));
+                      "\"HcpcsCode\", \"ShortDesc\", \"quantity\", \"Source\") VALUES (@i, 'LISTS,PROSTHETICS', 50, 'M', @st, @d::date, 'E1130', @item, 1, 'VA')",
+                      ("i", icn), ("st", station), ("d", date), ("item", item));
         Site.User("lists_prosthetics", "Lists Prosthetics", (407, 1));
         using var client = Site.Client("lists_prosthetics");
 
@@ -93,6 +99,11 @@ public class ListsTests
 
         await page.Click("btnGo", ("calIssueDateTo", "31/31/2024"));
         Assert.Matches(BadDate, Validator(page.Html, "validateDateTo"));
+
+        Site.User("lists_prosthetics_local", "Lists Prosthetics Local", (410, 2));
+        var local = await Page.Open(Site.Client("lists_prosthetics_local"), $"Prosthetics.aspx?patientIcn={icn}");
+        Assert.Equal(2, local.Rows("grdMSProsthetics").Count);
+        Assert.DoesNotContain(local.Rows("grdMSProsthetics"), r => r.Contains("CANE QUAD"));
     }
 
     [Fact]
@@ -129,6 +140,10 @@ public class ListsTests
 
         await page.Click("btnGo", ("calExamDateFrom", "not a date"));
         Assert.Matches(BadDate, Validator(page.Html, "validateDateFrom"));
+
+        Site.User("lists_radiology_local", "Lists Radiology Local", (410, 2));
+        var local = await Page.Open(Site.Client("lists_radiology_local"), $"Radiology.aspx?patientIcn={icn}");
+        Assert.Contains("CHEST 2 VIEWS", Assert.Single(local.Rows("grdMSRadiology")));
     }
 
     [Fact]

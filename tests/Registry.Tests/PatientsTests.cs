@@ -158,6 +158,12 @@ public class PatientsTests
         Assert.Contains("PTLISTX TWO (3002)", sheet);
         Assert.Contains("INTERFERON BETA-1A", sheet);
         Assert.DoesNotContain("PTLISTX THREE", sheet);
+
+        // A sort field that names no column of the export leaves its rows unsorted.
+        var unknownSort = Regex.Replace(redirect.Headers.Location.OriginalString, "p13=[^&]*&p14=[^&]*", "p13=Facility&p14=ASC").TrimStart('/');
+        var (unsortedStatus, unsorted, _) = await Site.Get(client, unknownSort);
+        Assert.Equal(HttpStatusCode.OK, unsortedStatus);
+        Assert.Contains("PTLISTX TWO (3002)", unsorted);
     }
     [Fact]
     public async Task The_source_filter_holds_through_a_sort_and_into_the_export()

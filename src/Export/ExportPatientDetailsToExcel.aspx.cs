@@ -111,7 +111,7 @@ public class Export_ExportPatientDetailsToExcel : System.Web.UI.Page
                                             familyHistory = r.RESULT_TEXT;
                                         }
                                     }
-                                    else if (ynResult.STD_QUESTION_CHOICE.CHOICE_TEXT.ToLower().Contains("no"))
+                                    else if (ynResult.STD_QUESTION_CHOICE.CHOICE_TEXT.ToLower() == "no")
                                     {
                                         familyHistory = "No";
                                     }

@@ -104,5 +104,11 @@ public class PatientDetailsTests
                      "Dexamethasone IV (Decadron)", "PTDETAIL INFUSION CENTER", "6A", "PTDETAIL CLINIC" })
             Assert.Contains(shown, sheet);
         Assert.DoesNotContain("OLD CLINIC", sheet);
+
+        // "Unknown" holds the letters of "No", and is exported as unknown.
+        Site.Exec("UPDATE \"dbo\".\"SURVEY_RESULT\" SET \"STD_QUESTION_CHOICE_ID\" = 60003 WHERE \"STD_QUESTION_CHOICE_ID\" = 60001 " +
+                  "AND \"SURVEYS_ID\" IN (SELECT \"SURVEYS_ID\" FROM \"dbo\".\"SURVEYS\" WHERE \"patient_ICN\" = @icn)", ("icn", Icn.ToString()));
+        using var unknown = await Site.Client(UserName + "3").GetAsync($"Export/ExportPatientDetailsToExcel.aspx?patientIcn={Icn}");
+        Assert.Contains("<td>Family History</td><td>UNK</td>", await unknown.Content.ReadAsStringAsync());
     }
 }

@@ -501,7 +501,8 @@ public partial class MSSR_Instruments_ProgressNoteSetup : BaseMSSRInstrumentPage
 
     protected void ButtonFilterAppointments_Click(object sender, System.EventArgs e)
     {
-        FilterAndBindVisits();
+        if (Page.IsValid)
+            FilterAndBindVisits();
     }
 
     protected void ButtonGetLocations_Click(object sender, System.EventArgs e)

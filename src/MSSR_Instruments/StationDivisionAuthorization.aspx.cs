@@ -349,7 +349,9 @@ public partial class MSSR_Instruments_StationDivisionAuthorization : System.Web.
     {
         if (CheckResult(vistaResponse, vistaUser))
         {
-            return VistaDivisionHelper.DecodeVistAResponse(vistaResponse);
+            List<String> resultList = VistaDivisionHelper.DecodeVistAResponse(vistaResponse);
+            resultList.Remove(vistaUser);
+            return resultList;
         }
         return null;
     }

@@ -80,11 +80,15 @@ public class InstrumentTests
         UseService("via");
         try
         {
+            Site.User("instr_confirm", "Instrument Confirm", (410, 2));
             var browser = new Browser("instr_confirm");
             await browser.Get(Launch7201);
+            // The logon names one location (442), taken as the station; its code 0 (no single sign-on) has it confirmed.
             await browser.Get("MSSR_Instruments/StationDivisionAuthorization.aspx?action=confirm&vistalogon=VL10958&reason=null");
+            Assert.Contains(browser.Visited, u => u.PathAndQuery.EndsWith("action=station_request&reason=no_sentillion"));
             Assert.Contains("Unable to Perform Single Sign On", browser.Html);
-            Assert.Contains("<option value=\"442\">442</option>", browser.Html);
+            Assert.Contains("<option value=\"442\">442 Cheyenne</option>", browser.Html);
+            Assert.DoesNotContain("VL10958</option>", browser.Html);
             Assert.Equal("VL10958", browser.Cookie("VistaResult"));
             Assert.Equal("0", browser.Cookie("RefLogonError"));
 
@@ -118,8 +122,14 @@ public class InstrumentTests
         string appointment = browser.OptionValue("DropDownListScheduledClinicAppointment", "MULTIPLE SCLEROSIS CLINIC");
         Assert.StartsWith("57;" + DateTime.Today.AddDays(2).ToString("yyyyMMdd") + ".093000;A", appointment);
 
+        // A search date that is no date: the page says so and keeps its appointments.
+        await browser.Post(new() { ["TextBoxAppointmentSearchDateStart"] = "soon" }, button: "ButtonFilterAppointments");
+        Assert.Matches("<span[^>]*AppointmentDateStartValidator\"[^>]*style=\"(?![^\"]*hidden)[^>]*>Start date must be a valid date", browser.Html);
+        Assert.Equal(appointment, browser.OptionValue("DropDownListScheduledClinicAppointment", "MULTIPLE SCLEROSIS CLINIC"));
+
         await browser.Post(new()
         {
+            ["TextBoxAppointmentSearchDateStart"] = "",
             ["DropDownListConsult"] = "9101",
             ["DropDownListScheduledClinicAppointment"] = appointment,
             ["DropDownListCosigner"] = "10960",

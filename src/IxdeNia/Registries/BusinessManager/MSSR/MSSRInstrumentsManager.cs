@@ -172,7 +172,10 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                 }
 
                 mdwsLog.LogMDWSCall(record);
-                faultTO = siteTO.fault;
+                if (siteTO != null)
+                {
+                    faultTO = siteTO.fault;
+                }
             }
 
             return faultTO;
@@ -425,7 +428,8 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                     else
                     {
                         error = null;
-                        o = taggedVisitArray.visits.OrderByDescending(e => e.timestamp).Select(e => new KeyValuePair<string, string>(e.location.id + ";" + e.timestamp + ";A", DateTime.ParseExact(e.timestamp, "yyyyMMdd.HHmmss", System.Globalization.CultureInfo.InvariantCulture).ToString("g") + " " + e.location.name + " " + e.status)).ToList();
+                        if (taggedVisitArray.count > 0)
+                            o = taggedVisitArray.visits.OrderByDescending(e => e.timestamp).Select(e => new KeyValuePair<string, string>(e.location.id + ";" + e.timestamp + ";A", DateTime.ParseExact(e.timestamp, "yyyyMMdd.HHmmss", System.Globalization.CultureInfo.InvariantCulture).ToString("g") + " " + e.location.name + " " + e.status)).ToList();
                     }
                 }
                 else
@@ -678,7 +682,8 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                     else
                     {
                         error = null;
-                        o = taggedTextArray.results.FirstOrDefault().taggedResults.OrderBy(e => e.text).Select(e => new KeyValuePair<string, string>(e.tag, e.textArray[0])).ToList();
+                        if (taggedTextArray.count > 0)
+                            o = taggedTextArray.results.FirstOrDefault().taggedResults.OrderBy(e => e.text).Select(e => new KeyValuePair<string, string>(e.tag, e.textArray[0])).ToList();
                     }
                 }
                 else
@@ -2135,7 +2140,7 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                 // load LINQ options
                 SetLoadWith(_db);
 
-                report = SelectByPatientICNFilter(patientICN).Where(t => t.SURVEY_STATUS == statusId);
+                report = SelectByPatientICNFilter(patientICN).Where(t => t.SURVEY_STATUS == statusId).ToList();
                 return report;
             }
         }

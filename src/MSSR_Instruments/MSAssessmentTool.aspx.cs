@@ -1336,39 +1336,39 @@ public partial class MSSR_Instruments_MSAssessmentTool : MSSRInstruments
         notePreview.Append("Q3/Boolean: Gender(male): " + (rblQ3.SelectedValue == "5").ToString() + Environment.NewLine);
         notePreview.Append("Q3/BOOLEAN: Gender(female): " + (rblQ3.SelectedValue == "6").ToString() + Environment.NewLine);
        
-        notePreview.Append("Q4/STRING: Family History1(name): " + rblQ4.SelectedItem.Text + Environment.NewLine);
+        notePreview.Append("Q4/STRING: Family History1(name): " + ((rblQ4.SelectedItem != null) ? rblQ4.SelectedItem.Text : "") + Environment.NewLine);
         notePreview.Append("Q4/Boolean: Family History1(ms): " + (rblQ4.SelectedValue == "30").ToString() + Environment.NewLine);
         notePreview.Append("Q4/BOOLEAN: Family History1(unknown): " + (rblQ4.SelectedValue == "10").ToString() + Environment.NewLine);
         notePreview.Append("Q4a/STRING: Family History1(question): " + txtQ4UnknownComment.Text + Environment.NewLine);
 
-        notePreview.Append("Q5/STRING: Family History2(name): " + rblQ5.SelectedItem.Text + Environment.NewLine);
+        notePreview.Append("Q5/STRING: Family History2(name): " + ((rblQ5.SelectedItem != null) ? rblQ5.SelectedItem.Text : "") + Environment.NewLine);
         notePreview.Append("Q5/Boolean: Family History2(cis): " + (rblQ5.SelectedValue == "60").ToString() + Environment.NewLine);
         notePreview.Append("Q5/BOOLEAN: Family History2(unknown): " + (rblQ5.SelectedValue == "40").ToString() + Environment.NewLine);
         notePreview.Append("Q5a/STRING: Family History2(question): " + txtQ5UnknownComment.Text + Environment.NewLine);
  
-        notePreview.Append("Q6/STRING: Family History3( name): " + rblQ6.SelectedItem.Text + Environment.NewLine);
+        notePreview.Append("Q6/STRING: Family History3( name): " + ((rblQ6.SelectedItem != null) ? rblQ6.SelectedItem.Text : "") + Environment.NewLine);
         notePreview.Append("Q6/Boolean: Family History3(nmo) " + (rblQ6.SelectedValue == "110").ToString() + Environment.NewLine);
         notePreview.Append("Q6/BOOLEAN: Family History3(unknown) " + (rblQ6.SelectedValue == "90").ToString() + Environment.NewLine);
         notePreview.Append("Q6a/STRING: Family History3(question)" + txtQ6UnknownComment.Text + Environment.NewLine);
 
-        notePreview.Append("Q7/STRING: Diagnosis(name): " + rblQ7.SelectedItem.Text + Environment.NewLine);
+        notePreview.Append("Q7/STRING: Diagnosis(name): " + ((rblQ7.SelectedItem != null) ? rblQ7.SelectedItem.Text : "") + Environment.NewLine);
         notePreview.Append("Q7/STRING/FORMAT[MM-DD-YYYY]: Diagnosis(summary):  " + Environment.NewLine + diag + Environment.NewLine);
 
         notePreview.Append("Q7/BOOLEAN: Questionnaire(cis): " + (rblQ7.SelectedValue == "2").ToString() + Environment.NewLine);
         notePreview.Append("Q7/BOOLEAN: Questionnaire(nmo): " + (rblQ7.SelectedValue == "3").ToString() + Environment.NewLine);
         notePreview.Append("Q7/BOOLEAN: Questionnaire(ms): " + (rblQ7.SelectedValue == "1").ToString() + Environment.NewLine);
         notePreview.Append("Q7/BOOLEAN: Questionnaire(nomS): " + (rblQ7.SelectedValue == "4").ToString() + Environment.NewLine);
-        notePreview.Append("Q7/BOOLEAN: Diagnosis(unknown) => " + ((rblQ7.SelectedValue == "4") || (diag.Length == 0)).ToString() + Environment.NewLine);
+        notePreview.Append("Q7/BOOLEAN: Diagnosis(unknown) => " + ((rblQ7.SelectedValue == "4") || String.IsNullOrEmpty(diag)).ToString() + Environment.NewLine);
        
-        notePreview.Append("Q9/STRING: MS Secondary Development(name): " + rblQ9.SelectedItem.Text + Environment.NewLine);
+        notePreview.Append("Q9/STRING: MS Secondary Development(name): " + ((rblQ9.SelectedItem != null) ? rblQ9.SelectedItem.Text : "") + Environment.NewLine);
         notePreview.Append("Q9/STRING/FORMAT[MM-DD-YYYY]: MS Secondary Development (From MS-RRMS / RRMS-SPMS) - Date => " + (q9date).ToString() + Environment.NewLine);
         notePreview.Append("Q9/BOOLEAN: MS Secondary Development(yes) => " + (rblQ9.SelectedValue == "2").ToString() + Environment.NewLine);
         notePreview.Append("Q9/BOOLEAN: MS Secondary Development(no) => " + (rblQ9.SelectedValue == "3").ToString() + Environment.NewLine);
         notePreview.Append("Q9/BOOLEAN: MS Secondary Development(unknown) => " + (rblQ9.SelectedValue == "1").ToString() + Environment.NewLine);
        
-        notePreview.Append("Q11/STRING: Current Disability(name): " + rblQ11.SelectedItem.Text + Environment.NewLine);
+        notePreview.Append("Q11/STRING: Current Disability(name): " + ((rblQ11.SelectedItem != null) ? rblQ11.SelectedItem.Text : "") + Environment.NewLine);
         notePreview.Append("Q11/STRING/FORMAT[MM-DD-YYYY]: Current Disability(visual - Impairment) => " + qmsvidate + Environment.NewLine);
-        notePreview.Append("Q11/STRING/FORMAT[MM-DD-YYYY] Current Disability(secondary development): " + rblQ9.SelectedItem.Text + Environment.NewLine);
+        notePreview.Append("Q11/STRING/FORMAT[MM-DD-YYYY] Current Disability(secondary development): " + ((rblQ9.SelectedItem != null) ? rblQ9.SelectedItem.Text : "") + Environment.NewLine);
         notePreview.Append("Q11/STRING/FORMAT[MM-DD-YYYY]: Current Disability(from - MS-RRMS / RRMS-SPMS) - date => " + msdisdate + Environment.NewLine);
         notePreview.Append("Q11/BOOLEAN: Current Disability(yes): " + (rblQ11.SelectedValue == "2").ToString() + Environment.NewLine);
         notePreview.Append("Q11/BOOLEAN: Current Disability(no): " + (rblQ11.SelectedValue == "3").ToString() + Environment.NewLine);

@@ -144,6 +144,13 @@ public class AssessmentToolTests
         Assert.Contains("Height_Weight/STRING: Height (Inches): 10", note);
         Assert.Contains("Height_Weight/STRING: Weight in Pounds: 165", note);
 
+        // Before the diagnosis is answered, the preview shows it as unknown.
+        var unanswered = await OpenTool("tool_rw");
+        var answers = Answers();
+        answers.Remove("rblQ7");
+        await unanswered.Post(answers, button: "btnUpdateNotePreview");
+        Assert.Contains("Q7/BOOLEAN: Diagnosis(unknown) => True", unanswered.Text("txtNotePreview"));
+
         // The health factors are those of the saved assessment, with the height and weight.
         await browser.Post(new(), button: "btnSaveSurveyDraft");
         await browser.Post(new(), button: "btnUpdateHealthFactors");
